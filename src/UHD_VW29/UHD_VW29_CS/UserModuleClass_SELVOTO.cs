@@ -1,0 +1,623 @@
+using System;
+using Crestron.Logos.SplusLibrary;
+using Crestron.Logos.SplusObjects;
+
+namespace UserModule_SELVOTO
+{
+    public partial class UserModuleClass_SELVOTO : SplusObject
+    {        
+        object SETMARGIN3X3_OUT8_OnPush_59(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                ushort L_PR_COL = 0;
+                ushort L_PR_ROW = 0;
+                L_PR_COL = 3;
+                L_PR_ROW = 2;
+
+                MakeString((CrestronString)TX_BUFFER,
+                         "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\x0D", (short)(G_TVWALL_ROW),
+                         (short)(G_TVWALL_COLUME), (short)(L_PR_COL), (short)(L_PR_ROW), (short)(OUTXMARGINLEFT[8].UshortValue),
+                         (short)(OUTXMARGINRIGHT[8].UshortValue),
+                         (short)(OUTXMARGINTOP[8].UshortValue), (short)(OUTXMARGINBOTTOM[8].UshortValue),
+                         (short)(SETVIDEOROUTING[1].UshortValue));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+
+        object SETMARGIN3X3_OUT9_OnPush_60(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                ushort L_PR_COL = 0;
+                ushort L_PR_ROW = 0;
+                L_PR_COL = 3;
+                L_PR_ROW = 3;
+
+                MakeString((CrestronString)TX_BUFFER,
+                         "SET OUT9 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\x0D", (short)(G_TVWALL_ROW),
+                         (short)(G_TVWALL_COLUME), (short)(L_PR_COL), (short)(L_PR_ROW), (short)(OUTXMARGINLEFT[9].UshortValue),
+                         (short)(OUTXMARGINRIGHT[9].UshortValue),
+                         (short)(OUTXMARGINTOP[9].UshortValue), (short)(OUTXMARGINBOTTOM[9].UshortValue),
+                         (short)(SETVIDEOROUTING[1].UshortValue));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+
+        private void SETTVWALLMODE(SplusExecutionContext __context__, ushort SP_MODE)
+        {
+            ushort L_PR_COL = 0;
+            ushort L_PR_ROW = 0;
+            ushort L_PR_OUT = 0;
+
+
+            GETTVWALLROWCOLUME(__context__, (ushort)(SP_MODE));
+            FB_SETTVWALL.Value = (ushort)(SETTVWALL.UshortValue);
+
+            {
+                int __FN_FORSTART_VAL__1 = (int)(1);
+                int __FN_FOREND_VAL__1 = (int)(G_TVWALL_ROW);
+                int __FN_FORSTEP_VAL__1 = (int)(1);
+                for (L_PR_COL = (ushort)(__FN_FORSTART_VAL__1);
+                    (__FN_FORSTEP_VAL__1 > 0) ? (L_PR_COL  >= __FN_FORSTART_VAL__1) && (L_PR_COL  <= __FN_FOREND_VAL__1) : (L_PR_COL  <= __FN_FORSTART_VAL__1) && (L_PR_COL  >= __FN_FOREND_VAL__1);
+                    L_PR_COL  += (ushort)__FN_FORSTEP_VAL__1)
+                    {
+                    {
+                        int __FN_FORSTART_VAL__2 = (int)(1);
+                        int __FN_FOREND_VAL__2 = (int)(G_TVWALL_COLUME);
+                        int __FN_FORSTEP_VAL__2 = (int)(1);
+                        for (L_PR_ROW = (ushort)(__FN_FORSTART_VAL__2);
+                            (__FN_FORSTEP_VAL__2 > 0) ? (L_PR_ROW  >= __FN_FORSTART_VAL__2) && (L_PR_ROW  <= __FN_FOREND_VAL__2) : (L_PR_ROW  <= __FN_FORSTART_VAL__2) && (L_PR_ROW  >= __FN_FOREND_VAL__2);
+                            L_PR_ROW  += (ushort)__FN_FORSTEP_VAL__2)
+                        {
+                            L_PR_OUT = (ushort)(L_PR_ROW + ((L_PR_COL - 1) * G_TVWALL_COLUME));
+                            
+                            MakeString((CrestronString)TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", 
+                                (short)(L_PR_OUT), (short)(G_TVWALL_ROW), (short)(G_TVWALL_COLUME), (short)(L_PR_COL), 
+                                (short)(L_PR_ROW),(short)(G_TWPARAMETER.OUT1INIT[ 1+1+1+1]),
+                                (short)(G_TWPARAMETER.OUT1INIT[1+1+1+1+1]),(short)(G_TWPARAMETER.OUT1INIT[1+1+1+1+1+1]),
+                                (short)(G_TWPARAMETER.OUT1INIT[1+1+1+1+1+1+1]),(short)(1));
+
+                            
+                           Functions.Delay(20) ;    
+                        }
+                    }
+                    
+                }
+            }
+            
+        }
+
+        private void SETTVWALLCANCEL(SplusExecutionContext __context__, ushort SP_MODE)
+        {
+            ushort L_PR_OUT = 0;
+            ushort L_PR_TOTAL = 0;
+            
+            GETTVWALLROWCOLUME(__context__, (ushort)(SP_MODE));
+            
+            L_PR_TOTAL = (ushort)(G_TVWALL_COLUME * G_TVWALL_ROW);
+
+            {
+                int __FN_FORSTART_VAL__1 = (int)(1);
+                int __FN_FOREND_VAL__1 = (int)(L_PR_TOTAL);
+                int __FN_FORSTEP_VAL__1 = (int)(1);
+                for (L_PR_OUT = (ushort)(__FN_FORSTART_VAL__1);
+                    (__FN_FORSTEP_VAL__1 > 0) ? (L_PR_OUT  >= __FN_FORSTART_VAL__1) && (L_PR_OUT  <= __FN_FOREND_VAL__1) : (L_PR_OUT  <= __FN_FORSTART_VAL__1) && (L_PR_OUT  >= __FN_FOREND_VAL__1);
+                    L_PR_OUT  += (ushort)__FN_FORSTEP_VAL__1)
+                    {
+                    MakeString((CrestronString)TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", (short)(L_PR_OUT), (short)(1), (short)(1), (short)(1), (short)(1),
+                        (short)(0),(short)(0),(short)(0),(short)(0),(short)(1));
+                    Functions.Delay(20) ;
+                      
+                }
+            }
+            
+        }
+        
+        private void ANALYSISDATAFROMDEVICE(SplusExecutionContext __context__, CrestronString DATA)
+        {
+            ushort L_PR_INNO = 0;
+            ushort L_PR_OUTNO = 0;
+
+
+            CrestronString TMPBUFFERS;
+            TMPBUFFERS = new CrestronString(CrestronStringEncoding.eEncodingASCII, 512, this);
+            CrestronString L_PREFIX;
+            L_PREFIX = new CrestronString(CrestronStringEncoding.eEncodingASCII, 64, this);
+            ushort L_PR_IDX = 0;
+
+            {
+                if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "SYS ROUTE-MODE " , DATA ))  ) ) 
+                    { 
+                      {
+                        int __FN_FORSTART_VAL__1 = (int)(1);
+                        int __FN_FOREND_VAL__1 = (int)(10);
+                        int __FN_FORSTEP_VAL__1 = (int)(1);
+                        for (L_PR_INNO = (ushort)(__FN_FORSTART_VAL__1);
+                            (__FN_FORSTEP_VAL__1 > 0) ? (L_PR_INNO  >= __FN_FORSTART_VAL__1) && (L_PR_INNO  <= __FN_FOREND_VAL__1) : (L_PR_INNO  <= __FN_FORSTART_VAL__1) && (L_PR_INNO  >= __FN_FOREND_VAL__1);
+                            L_PR_INNO  += (ushort)__FN_FORSTEP_VAL__1)
+                            {
+                            FB_PRESET[L_PR_INNO].Value = (ushort)(0);
+                            
+                        }
+                    }
+                    
+                    FB_PRESET[Functions.Atoi (DATA)].Value = (ushort)(1);
+                    
+                    
+                }
+
+                    
+                else if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( " VIDEO " , DATA ))  ) ) 
+                    { 
+                    //1.针对< IN1 VIDEO OUT1 >的命令,前者为视频输入口，后者为视频输出口
+                    TMPBUFFERS  .UpdateValue ( Functions.Remove ( " VIDEO " , 
+                        DATA )  ) ;      
+                        
+                    
+                    //提取2位字符进行比较
+                    L_PREFIX  .UpdateValue ( Functions.Left ( TMPBUFFERS, (int)( (2 )  )) );
+                        
+                    
+                    if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "IN" , L_PREFIX ))  ) ) 
+                        { 
+                        L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 3 ) , (int)( 1 ) ) ));
+                        
+                        L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 4 ) , (int)( 1 ) ) ));
+                        
+                        if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "ALL" , TMPBUFFERS ))  ) ) 
+                            { 
+                            L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 3 ) , (int)( 1 ) ) ));
+                            {
+                                int __FN_FORSTART_VAL__2 = (int)(1);
+                                int __FN_FOREND_VAL__2 = (int)(DEVICE_OUTPUT_NUM  .Value);
+                                int __FN_FORSTEP_VAL__2 = (int)(1);
+                                for (L_PR_IDX = (ushort)(__FN_FORSTART_VAL__2);
+                                    (__FN_FORSTEP_VAL__2 > 0) ? (L_PR_IDX  >= __FN_FORSTART_VAL__2) && (L_PR_IDX  <= __FN_FOREND_VAL__2) : (L_PR_IDX  <= __FN_FORSTART_VAL__2) && (L_PR_IDX  >= __FN_FOREND_VAL__2);
+                                    L_PR_IDX  += (ushort)__FN_FORSTEP_VAL__2)
+                                    {
+                                    FB_SETVIDEOROUTING[L_PR_IDX].Value = (ushort)(L_PR_INNO);
+                                    
+                                }
+                            }
+                            
+                            
+                        }
+                        
+                        else 
+                            {
+                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 1) ) ) ) 
+                                {
+                                AUDIOOUTPORT [ 0 ] = (ushort) (1) ; 
+                                {G_TWPARAMETER.TWINPUTPORT[ 0 ] = (ushort) (L_PR_INNO) ; }
+                                } 
+                            
+                            else 
+                                {
+                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 2) ) ) ) 
+                                    {
+                                    AUDIOOUTPORT [ 1 ] = (ushort) (2) ; 
+                                    {G_TWPARAMETER.TWINPUTPORT[ 1 ] = (ushort) (L_PR_INNO) ; }
+                                    } 
+                                
+                                else 
+                                    {
+                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 3) ) ) ) 
+                                        {
+                                        AUDIOOUTPORT [ 2 ] = (ushort) (3) ; 
+                                        {G_TWPARAMETER.TWINPUTPORT[ 2 ] = (ushort) (L_PR_INNO) ; }
+                                        } 
+                                    
+                                    else 
+                                        {
+                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 4) ) ) ) 
+                                            {
+                                            AUDIOOUTPORT [ 3 ] = (ushort) (4) ; 
+                                            {G_TWPARAMETER.TWINPUTPORT[ 3 ] = (ushort) (L_PR_INNO) ; }
+                                            } 
+                                        
+                                        else 
+                                            {
+                                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 5) ) ) ) 
+                                                {
+                                                AUDIOOUTPORT [ 4 ] = (ushort) (5) ; 
+                                                {G_TWPARAMETER.TWINPUTPORT[ 4 ] = (ushort) (L_PR_INNO) ; }
+                                                } 
+                                            
+                                            else 
+                                                {
+                                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 6) ) ) ) 
+                                                    {
+                                                    AUDIOOUTPORT [ 5 ] = (ushort) (6) ; 
+                                                    {G_TWPARAMETER.TWINPUTPORT[ 5 ] = (ushort) (L_PR_INNO) ; }
+                                                    } 
+                                                
+                                                else 
+                                                    {
+                                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 7) ) ) ) 
+                                                        {
+                                                        AUDIOOUTPORT [ 6 ] = (ushort) (7) ; 
+                                                        {G_TWPARAMETER.TWINPUTPORT[ 6 ] = (ushort) (L_PR_INNO) ; }
+                                                        } 
+                                                    
+                                                    else 
+                                                        {
+                                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 8) ) ) ) 
+                                                            {
+                                                            AUDIOOUTPORT [ 7 ] = (ushort) (8) ; 
+                                                            {G_TWPARAMETER.TWINPUTPORT[ 7 ] = (ushort) (L_PR_INNO) ; }
+                                                            
+                                                        }
+                                                        
+                                                    }
+                                                    
+                                                }
+                                                
+                                            }
+                                            
+                                        }
+                                        
+                                    }
+                                    
+                                }
+                                
+                            }
+                            
+                        }
+                        
+                        
+                        VIDEOROUTINGDISPOSE(__context__, (ushort)(L_PR_INNO), (ushort)(L_PR_OUTNO));
+                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (AUDIOMODE_FLAG == 0) ) ) ) 
+                            {
+                              {
+                                int __FN_FORSTART_VAL__3 = (int)(0);
+                                int __FN_FOREND_VAL__3 = (int)(1+1+1+1+1+1+1);
+                                int __FN_FORSTEP_VAL__3 = (int)(1);
+                                for (L_PR_OUTNO = (ushort)(__FN_FORSTART_VAL__3);
+                                    (__FN_FORSTEP_VAL__3 > 0) ? (L_PR_OUTNO  >= __FN_FORSTART_VAL__3) && (L_PR_OUTNO  <= __FN_FOREND_VAL__3) : (L_PR_OUTNO  <= __FN_FORSTART_VAL__3) && (L_PR_OUTNO  >= __FN_FOREND_VAL__3);
+                                    L_PR_OUTNO  += (ushort)__FN_FORSTEP_VAL__3)
+                                    {
+                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( AUDIOOUTPORT[L_PR_OUTNO] != 0 ) ) ) 
+                                        FB_SETAUDIOROUTING[AUDIOOUTPORT[L_PR_OUTNO]].Value = (ushort)(G_TWPARAMETER.TWINPUTPORT[L_PR_OUTNO]);
+                                    
+                                }
+                            }
+                            
+                            
+                        }
+                        
+                        
+                        
+                        
+                    }
+                    
+                    else 
+                        {
+                        if ( Functions.TestForTrue  ( Functions.FindNoCase ( "OU" , L_PREFIX )) ) 
+                            { 
+                            L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
+                            
+                            L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 3 ) , (int)( 1 ) ) ));
+                            
+                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 1) ) ) ) 
+                                {
+                                AUDIOOUTPORT [ 0 ] = (ushort) (1) ; 
+                                {G_TWPARAMETER.TWINPUTPORT[ 0 ] = (ushort) (L_PR_INNO) ; }
+                                } 
+                            
+                            else 
+                                {
+                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 2) ) ) ) 
+                                    {
+                                    AUDIOOUTPORT [ 1 ] = (ushort) (2) ; 
+                                    {G_TWPARAMETER.TWINPUTPORT[ 1 ] = (ushort) (L_PR_INNO) ; }
+                                    } 
+                                
+                                else 
+                                    {
+                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 3) ) ) ) 
+                                        {
+                                        AUDIOOUTPORT [ 2 ] = (ushort) (3) ; 
+                                        {G_TWPARAMETER.TWINPUTPORT[ 2 ] = (ushort) (L_PR_INNO) ; }
+                                        } 
+                                    
+                                    else 
+                                        {
+                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 4) ) ) ) 
+                                            {
+                                            AUDIOOUTPORT [ 3 ] = (ushort) (4) ; 
+                                            {G_TWPARAMETER.TWINPUTPORT[ 3 ] = (ushort) (L_PR_INNO) ; }
+                                            } 
+                                        
+                                        else 
+                                            {
+                                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 5) ) ) ) 
+                                                {
+                                                AUDIOOUTPORT [ 4 ] = (ushort) (5) ; 
+                                                {G_TWPARAMETER.TWINPUTPORT[ 4 ] = (ushort) (L_PR_INNO) ; }
+                                                } 
+                                            
+                                            else 
+                                                {
+                                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 6) ) ) ) 
+                                                    {
+                                                    AUDIOOUTPORT [ 5 ] = (ushort) (6) ; 
+                                                    {G_TWPARAMETER.TWINPUTPORT[ 5 ] = (ushort) (L_PR_INNO) ; }
+                                                    } 
+                                                
+                                                else 
+                                                    {
+                                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 7) ) ) ) 
+                                                        {
+                                                        AUDIOOUTPORT [ 6 ] = (ushort) (7) ; 
+                                                        {G_TWPARAMETER.TWINPUTPORT[ 6 ] = (ushort) (L_PR_INNO) ; }
+                                                        } 
+                                                    
+                                                    else 
+                                                        {
+                                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 8) ) ) ) 
+                                                            {
+                                                            AUDIOOUTPORT [ 7 ] = (ushort) (8) ; 
+                                                            {G_TWPARAMETER.TWINPUTPORT[ 7 ] = (ushort) (L_PR_INNO) ; }
+                                                            
+                                                        }
+                                                        
+                                                    }
+                                                    
+                                                }
+                                                
+                                            }
+                                            
+                                        }
+                                        
+                                    }
+                                    
+                                }
+                                
+                            }
+                            
+                            
+                            VIDEOROUTINGDISPOSE(__context__, (ushort)(L_PR_INNO), (ushort)(L_PR_OUTNO));
+                            
+                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (AUDIOMODE_FLAG == 0) ) ) ) 
+                                {
+                                  {
+                                    int __FN_FORSTART_VAL__4 = (int)(0);
+                                    int __FN_FOREND_VAL__4 = (int)(1+1+1+1+1+1+1);
+                                    int __FN_FORSTEP_VAL__4 = (int)(1);
+                                    for (L_PR_OUTNO = (ushort)(__FN_FORSTART_VAL__4);
+                                        (__FN_FORSTEP_VAL__4 > 0) ? (L_PR_OUTNO  >= __FN_FORSTART_VAL__4) && (L_PR_OUTNO  <= __FN_FOREND_VAL__4) : (L_PR_OUTNO  <= __FN_FORSTART_VAL__4) && (L_PR_OUTNO  >= __FN_FOREND_VAL__4);
+                                        L_PR_OUTNO  += (ushort)__FN_FORSTEP_VAL__4)
+                                        {
+                                        if ( Functions.TestForTrue  ( Functions.BoolToInt (Functions.TestForTrue  ( Functions.BoolToInt( (AUDIOOUTPORT[L_PR_OUTNO] > 0) )) && Functions.TestForTrue  ( Functions.BoolToInt( (AUDIOOUTPORT[L_PR_OUTNO] <= DEVICE_INPUT_NUM  .Value) ))    ) ) ) 
+                                            FB_SETAUDIOROUTING[AUDIOOUTPORT[L_PR_OUTNO]].Value = (ushort)(G_TWPARAMETER.TWINPUTPORT[L_PR_OUTNO]);
+                                        
+                                    }
+                                }
+                                
+                                
+                            }
+                            
+                            
+                            
+                        }
+                        
+                    }
+                    
+                    
+                }
+                
+                else 
+                    {
+                    //2.针对< IN1 AUDIO-ROUTE 1 >的命令,前者为音频输入口，后者为音频输出口
+                    if ( Functions.TestForTrue  ( Functions.FindNoCase ( "AUDIO-ROUTE" , DATA )) ) 
+                        { 
+                        //a.移除字符化命令
+                        TMPBUFFERS  .UpdateValue ( Functions.Remove ( " AUDIO-ROUTE " , 
+                            DATA )  ) ;
+                            
+                        
+                        
+                        //b.提取2位字符进行比较
+                        L_PREFIX  .UpdateValue ( Functions.Left ( TMPBUFFERS, (int)( (2 )  )) );
+                            
+                        
+                        if ( Functions.TestForTrue  ( Functions.FindNoCase ( "IN" , L_PREFIX )) ) 
+                            { 
+                            L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 3 ) , (int)( 1 ) ) ));
+                            
+                            L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 4 ) , (int)( 1 ) ) ));
+                            
+                            {
+                                {
+                                    FB_SETAUDIOROUTING[L_PR_OUTNO].Value = (ushort)(L_PR_INNO) ;
+                                    return;
+                                }
+                                
+                            }
+                            
+                            
+                        }
+                        
+                        else 
+                            {
+                            if ( Functions.TestForTrue  ( Functions.FindNoCase ( "OU" , L_PREFIX )) ) 
+                                { 
+                                L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
+                                
+                                L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 3 ) , (int)( 1 ) ) ));
+                                
+                                {
+                                    {
+                                        FB_SETAUDIOROUTING[L_PR_OUTNO].Value = (ushort)(L_PR_INNO) ;
+                                        return;
+                                    }
+                                    
+                                }
+                                
+                                
+                            }
+                            
+                        }
+                        
+                    } 
+                    
+                    //3.针对< IN2 IN-SIGNAL HDMI 3D >的命令,此命令没有输出端口号
+                    else 
+                        if ( Functions.TestForTrue  ( Functions.FindNoCase ( " IN-SIGNAL " , DATA )) ) 
+                            { 
+                            //1.移除字符化命令
+                            TMPBUFFERS  .UpdateValue ( Functions.Remove ( " IN-SIGNAL " , 
+                                DATA )  ) ;
+                                
+                            
+                            
+                            L_PR_INNO = (ushort)(Functions.Atoi( TMPBUFFERS ));
+                            
+                            SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_INNO), (ushort)(0), (CrestronString)(DATA), (short)(1));
+
+                            } 
+                            
+                            else 
+                                if ( Functions.TestForTrue  ( Functions.FindNoCase ( " OUT-SIGNAL " , DATA )) ) 
+                                    { 
+                                    //分析主机回传的OUTPUT口的信号类型
+                                    TMPBUFFERS  .UpdateValue ( Functions.Remove ( " OUT-SIGNAL " , 
+                                        DATA )  ) ;
+                                        
+                                    
+                                    
+                                    L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
+                                    
+                                    //打印状态口
+                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (DEBUGMODE  .Value == 1) ) ) ) 
+                                        { 
+                                        Print( "[RxString] Output_port = {0:d}\r\n", (short)(L_PR_OUTNO)) ;
+                                        
+                                        Print( "[RxString] SignalFormat = {0}\r\n", DATA) ;
+                                        
+                                    }
+                                    
+                                    SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_OUTNO), (ushort)(0), (CrestronString)(DATA), (short)(2));
+                                    
+                                    
+                                    } 
+                                    
+                                    else 
+                                        if ( Functions.TestForTrue  ( Functions.FindNoCase ( " OUT-TYPE " , DATA )) ) 
+                                            { 
+                                            TMPBUFFERS  .UpdateValue ( Functions.Remove ( " OUT-TYPE " , 
+                                                DATA )  ) ;
+                                                
+                                            
+                                            
+                                            L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
+                                            
+                                            SINGALTYPEPOSE(__context__, (ushort)(2), (ushort)(L_PR_OUTNO), (ushort)(0), (CrestronString)(DATA));
+                                            
+                                        } 
+                        
+                    
+                }
+                
+            }
+            
+        }
+        
+        object GETSYSTEMSTATUS_OnPush_61(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                GETMYSYSTEMSTATE( __context__ ) ; 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+
+        object PRESET_RECALL_OnPush_62(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                MakeString((CrestronString)TX_BUFFER, "GET SYS ROUTE-MODE {0:d}\x0D",(short)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ )));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        
+        object PRESET_SAVE_OnPush_63(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                MakeString((CrestronString)TX_BUFFER, "SET SYS ROUTE-MODE {0:d}\x0D",(short)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ )));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object GETINXFORMATSTATUS_OnPush_64(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort I = 0;
+                
+                
+                   {
+                    int __FN_FORSTART_VAL__1 = (int)(1);
+                    int __FN_FOREND_VAL__1 = (int)(DEVICE_INPUT_NUM  .Value);
+                    int __FN_FORSTEP_VAL__1 = (int)(1);
+                    for (I = (ushort)(__FN_FORSTART_VAL__1);
+                        (__FN_FORSTEP_VAL__1 > 0) ? (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) : (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1);
+                        I  += (ushort)__FN_FORSTEP_VAL__1)
+                        {
+                        MakeString((CrestronString)TX_BUFFER, "GET IN{0:d} IN-SIGNAL\x0D",(short)(I));
+                        
+                        //加上延迟问题缓冲问题,对于相应问题进行处理，保证当前查询的端口号有返回值
+                        Functions.Delay (20) ;
+                        
+                    }
+                }
+                
+                
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+    }
+}
