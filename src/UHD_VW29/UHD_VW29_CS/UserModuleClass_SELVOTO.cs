@@ -486,7 +486,7 @@ namespace UserModule_SELVOTO
                             
                             L_PR_INNO = (ushort)(Functions.Atoi( TMPBUFFERS ));
                             
-                            SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_INNO), (ushort)(0), (CrestronString)(DATA), (short)(1));
+                            SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_INNO), (ushort)(0), (CrestronString)(DATA), (ushort)(1));
 
                             } 
                             
@@ -510,7 +510,7 @@ namespace UserModule_SELVOTO
                                         
                                     }
                                     
-                                    SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_OUTNO), (ushort)(0), (CrestronString)(DATA), (short)(2));
+                                    SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_OUTNO), (ushort)(0), (CrestronString)(DATA), (ushort)(2));
                                     
                                     
                                     } 
@@ -611,6 +611,211 @@ namespace UserModule_SELVOTO
                 }
                 
                 
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object GETOUTXFORMATSTATUS_OnPush_65(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort I = 0;
+                
+                
+                   {
+                    int __FN_FORSTART_VAL__1 = (int)(1);
+                    int __FN_FOREND_VAL__1 = (int)(DEVICE_OUTPUT_NUM  .Value);
+                    int __FN_FORSTEP_VAL__1 = (int)(1);
+                    for (I = (ushort)(__FN_FORSTART_VAL__1);
+                        (__FN_FORSTEP_VAL__1 > 0) ? (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) : (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1);
+                        I  += (ushort)__FN_FORSTEP_VAL__1)
+                        {
+                        MakeString((CrestronString)TX_BUFFER, "GET OUT{0:d} OUT-SIGNAL\x0D",(short)(I));
+                        
+                        Functions.Delay (20) ;
+                        
+                    }
+                }
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object GETOUTXTYPESTATUS_OnPush_66(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort I = 0;
+                
+                
+                   {
+                    int __FN_FORSTART_VAL__1 = (int)(1);
+                    int __FN_FOREND_VAL__1 = (int)(DEVICE_OUTPUT_NUM  .Value);
+                    int __FN_FORSTEP_VAL__1 = (int)(1);
+                    for (I = (ushort)(__FN_FORSTART_VAL__1);
+                        (__FN_FORSTEP_VAL__1 > 0) ? (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) : (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1);
+                        I  += (ushort)__FN_FORSTEP_VAL__1)
+                        {
+                        MakeString((CrestronString)TX_BUFFER, "GET OUT{0:d} OUT-TYPE\x0D",(short)(I));
+                        
+                        Functions.Delay (20) ;
+                        
+                    }
+                }
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object CANCELTVWALL_OnPush_67(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                SETTVWALLCANCEL(__context__, (ushort)(SETTVWALL.UshortValue));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object SET_B_MAIN_LOOP_OUT_OnChange_68(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                SETAVROUTING(__context__, (ushort)(1), (ushort)(2), (ushort)(SET_B_MAIN_LOOP_OUT.UshortValue));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object SET_AUDIO_OUTPUT1_OnChange_69(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                SETAVROUTING(__context__, (ushort)(2), (ushort)(1), (ushort)(SET_AUDIO_OUTPUT1.UshortValue));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object SETVIDEOROUTING_OnChange_70(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort I = 0;
+                
+                I = (ushort)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ));
+                SETAVROUTING(__context__, (ushort)(1), (ushort)(SETVIDEOROUTING[I].UshortValue), (ushort)(I));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object SETOUTPUTFORMAT_OnChange_71(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort I = 0;
+                
+                I = (ushort)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ));
+                SINGALFORMATPROCE(__context__, (ushort)(1), (ushort)(I), (ushort)(SETOUTPUTFORMAT[I].UshortValue), (CrestronString)(""), (ushort)(0));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object SETOUTTYPE_OnChange_72(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                ushort I = 0;
+                
+                I = (ushort)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ));
+                SINGALTYPEPOSE(__context__, (ushort)(1), (ushort)(I), (ushort)(SETOUTTYPE[I].UshortValue), (CrestronString)(""));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object SETTVWALL_OnChange_73(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                SETTVWALLMODE(__context__, (ushort)(SETTVWALL.UshortValue));
+                
+            }
+            catch (Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+            return this;
+            
+        }
+        
+        object RX_BUFFER_OnChange_74(Object __EventInfo__)
+        {
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            try
+            {
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+                
+                //主机回传的音频切换模式: SYS AUDIO-SWMODE 1 为音频独立切换
+                if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "AUDIO-SWMODE" , RX_BUFFER ))  ) ) 
+                    AUDIOMODE_FLAG = (ushort)(Functions.Atoi( RX_BUFFER ));
+                
+                ANALYSISDATAFROMDEVICE(__context__, (CrestronString)(RX_BUFFER));
                 
             }
             catch (Exception e) { ObjectCatchHandler(e); }

@@ -2,6 +2,18 @@ namespace UserModule_SELVOTO
 {
     public partial class UserModuleClass_SELVOTO : Crestron.Logos.SplusObjects.SplusObject
     {
+        public override object FunctionMain (  object __obj__ ) 
+            { 
+            try
+            {
+                Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__obj__);
+                
+            }
+            catch(System.Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler(__obj__); }
+            return __obj__;
+            }
+            
         public override void LogosSplusInitialize()
         {
             Crestron.Logos.SplusObjects.SocketInfo __socketinfo__ = new Crestron.Logos.SplusObjects.SocketInfo( 1, this );
@@ -436,5 +448,20 @@ namespace UserModule_SELVOTO
             
         }
         
+        public UserModuleClass_SELVOTO ( string InstanceName, string ReferenceID, Crestron.Logos.SplusObjects.CrestronStringEncoding nEncodingType ) : base( InstanceName, ReferenceID, nEncodingType ) {}
+        
+        public class SplusNVRAM : Crestron.Logos.SplusObjects.SplusStructureBase
+        {
+            public SplusNVRAM( Crestron.Logos.SplusObjects.SplusObject __caller__ ) : base( __caller__ ) {}
+        }
+        
+    }
+    
+    public class TVWALLPARAMTER : Crestron.Logos.SplusObjects.SplusStructureBase
+    {
+        public ushort[] OUT1INIT = new ushort[ 9 ];
+        public ushort[] TWINPUTPORT = new ushort[ 9 ];
+        
+        public TVWALLPARAMTER( Crestron.Logos.SplusObjects.SplusObject __caller__, bool bIsStructureVolatile ) : base ( __caller__, bIsStructureVolatile ) {}
     }
 }
