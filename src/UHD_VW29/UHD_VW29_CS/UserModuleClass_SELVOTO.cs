@@ -177,9 +177,9 @@ namespace UserModule_SELVOTO
                         
                         L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 4 ) , (int)( 1 ) ) ));
                         
-                        if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "ALL" , TMPBUFFERS ))  ) ) 
+                        if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "ALL" , DATA ))  ) ) 
                             { 
-                            L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 3 ) , (int)( 1 ) ) ));
+                            L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 3 ) , (int)( 1 ) ) ));
                             {
                                 int __FN_FORSTART_VAL__2 = (int)(1);
                                 int __FN_FOREND_VAL__2 = (int)(DEVICE_OUTPUT_NUM  .Value);
@@ -401,7 +401,7 @@ namespace UserModule_SELVOTO
                                         (__FN_FORSTEP_VAL__4 > 0) ? (L_PR_OUTNO  >= __FN_FORSTART_VAL__4) && (L_PR_OUTNO  <= __FN_FOREND_VAL__4) : (L_PR_OUTNO  <= __FN_FORSTART_VAL__4) && (L_PR_OUTNO  >= __FN_FOREND_VAL__4);
                                         L_PR_OUTNO  += (ushort)__FN_FORSTEP_VAL__4)
                                         {
-                                        if ( Functions.TestForTrue  ( Functions.BoolToInt (Functions.TestForTrue  ( Functions.BoolToInt( (AUDIOOUTPORT[L_PR_OUTNO] > 0) )) && Functions.TestForTrue  ( Functions.BoolToInt( (AUDIOOUTPORT[L_PR_OUTNO] <= DEVICE_INPUT_NUM  .Value) ))    ) ) ) 
+                                        if ( Functions.TestForTrue  ( Functions.BoolToInt (Functions.TestForTrue  ( Functions.BoolToInt( (AUDIOOUTPORT[L_PR_OUTNO] > 0) )) && Functions.TestForTrue  ( Functions.BoolToInt( (AUDIOOUTPORT[L_PR_OUTNO] <= DEVICE_OUTPUT_NUM  .Value) ))    ) ) ) 
                                             FB_SETAUDIOROUTING[AUDIOOUTPORT[L_PR_OUTNO]].Value = (ushort)(G_TWPARAMETER.TWINPUTPORT[L_PR_OUTNO]);
                                         
                                     }

@@ -8,6 +8,39 @@ namespace UserModule_SELVOTO
             {
                 Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__obj__);
                 
+                G_SIGNALTYPE [ 1 ]  .UpdateValue ( "UHD-HDMI\u000D"  ) ; 
+                G_SIGNALTYPE [ 2 ]  .UpdateValue ( "UHD-DVI\u000D"  ) ; 
+                G_SIGNALTYPE [ 3 ]  .UpdateValue ( "UHD-HDMI-1.4\u000D"  ) ; 
+                G_SIGNALTYPE [ 4 ]  .UpdateValue ( "UHD-HDMI-2.2\u000D"  ) ; 
+                G_OUTSIGNALFORMAT [ 1 ]  .UpdateValue ( "3840x2160p60"  ) ; 
+                G_INSIGNALFORMAT [ 1 ]  .UpdateValue ( "3840x2160p60"  ) ; 
+                G_OUTSIGNALFORMAT [ 2 ]  .UpdateValue ( "3840x2160p50"  ) ; 
+                G_INSIGNALFORMAT [ 2 ]  .UpdateValue ( "3840x2160p50"  ) ; 
+                G_OUTSIGNALFORMAT [ 3 ]  .UpdateValue ( "1920x1200p60"  ) ; 
+                G_INSIGNALFORMAT [ 3 ]  .UpdateValue ( "1920x1200p60"  ) ; 
+                G_OUTSIGNALFORMAT [ 4 ]  .UpdateValue ( "1920x1080p60"  ) ; 
+                G_INSIGNALFORMAT [ 4 ]  .UpdateValue ( "1920x1080p60"  ) ; 
+                G_OUTSIGNALFORMAT [ 5 ]  .UpdateValue ( "1920x1080p50"  ) ; 
+                G_INSIGNALFORMAT [ 5 ]  .UpdateValue ( "1920x1080p50"  ) ; 
+                G_OUTSIGNALFORMAT [ 6 ]  .UpdateValue ( "1600x1200p60"  ) ; 
+                G_INSIGNALFORMAT [ 6 ]  .UpdateValue ( "1600x1200p60"  ) ; 
+                G_OUTSIGNALFORMAT [ 7 ]  .UpdateValue ( "1400x1050p60"  ) ; 
+                G_INSIGNALFORMAT [ 7 ]  .UpdateValue ( "1400x1050p60"  ) ; 
+                G_OUTSIGNALFORMAT [ 8 ]  .UpdateValue ( "1366x768p60"  ) ; 
+                G_INSIGNALFORMAT [ 8 ]  .UpdateValue ( "1366x768p60"  ) ; 
+                G_OUTSIGNALFORMAT [ 9 ]  .UpdateValue ( "1360x768p60"  ) ; 
+                G_INSIGNALFORMAT [ 9 ]  .UpdateValue ( "1360x768p60"  ) ; 
+                G_OUTSIGNALFORMAT [ 10 ]  .UpdateValue ( "1280x1024p60"  ) ; 
+                G_INSIGNALFORMAT [ 10 ]  .UpdateValue ( "1280x1024p60"  ) ; 
+                G_OUTSIGNALFORMAT [ 11 ]  .UpdateValue ( "1280x768p60"  ) ; 
+                G_INSIGNALFORMAT [ 11 ]  .UpdateValue ( "1280x768p60"  ) ; 
+                G_OUTSIGNALFORMAT [ 12 ]  .UpdateValue ( "1280x720p50"  ) ; 
+                G_INSIGNALFORMAT [ 12 ]  .UpdateValue ( "1280x720p50"  ) ; 
+                G_OUTSIGNALFORMAT [ 13 ]  .UpdateValue ( "1280x720p60"  ) ; 
+                G_INSIGNALFORMAT [ 13 ]  .UpdateValue ( "1280x720p60"  ) ; 
+                G_OUTSIGNALFORMAT [ 14 ]  .UpdateValue ( "1024x768p60"  ) ; 
+                G_INSIGNALFORMAT [ 14 ]  .UpdateValue ( "1024x768p60"  ) ; 
+                
             }
             catch(System.Exception e) { ObjectCatchHandler(e); }
             finally { ObjectFinallyHandler(__obj__); }
