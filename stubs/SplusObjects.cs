@@ -69,40 +69,43 @@ namespace Crestron.Logos.SplusObjects
         }
     }
 
-    public class DigitalInput
+    public abstract class SplusInput
     {
         readonly uint number, arrayBase;
-        public readonly List<InputChangeHandlerWrapper> OnDigitalPush = new List<InputChangeHandlerWrapper>();
 
-        public DigitalInput(uint number, SplusObject owner) : this(number, number, owner) { }
-
-        public DigitalInput(uint number, uint arrayBase, SplusObject owner)
+        protected SplusInput(uint number, uint arrayBase)
         {
             this.number = number;
             this.arrayBase = arrayBase;
         }
 
-        internal void Push() { SignalEventArgs.Fire(OnDigitalPush, number, arrayBase); }
+        protected void Fire(List<InputChangeHandlerWrapper> handlers) { SignalEventArgs.Fire(handlers, number, arrayBase); }
     }
 
-    public class AnalogInput
+    public class DigitalInput : SplusInput
     {
-        readonly uint number, arrayBase;
+        public readonly List<InputChangeHandlerWrapper> OnDigitalPush = new List<InputChangeHandlerWrapper>();
+
+        public DigitalInput(uint number, SplusObject owner) : base(number, number) { }
+
+        public DigitalInput(uint number, uint arrayBase, SplusObject owner) : base(number, arrayBase) { }
+
+        internal void Push() { Fire(OnDigitalPush); }
+    }
+
+    public class AnalogInput : SplusInput
+    {
         public ushort UshortValue { get; private set; }
         public readonly List<InputChangeHandlerWrapper> OnAnalogChange = new List<InputChangeHandlerWrapper>();
 
-        public AnalogInput(uint number, SplusObject owner) : this(number, number, owner) { }
+        public AnalogInput(uint number, SplusObject owner) : base(number, number) { }
 
-        public AnalogInput(uint number, uint arrayBase, SplusObject owner)
-        {
-            this.number = number;
-            this.arrayBase = arrayBase;
-        }
+        public AnalogInput(uint number, uint arrayBase, SplusObject owner) : base(number, arrayBase) { }
 
         internal void Set(ushort value)
         {
             UshortValue = value;
-            SignalEventArgs.Fire(OnAnalogChange, number, arrayBase);
+            Fire(OnAnalogChange);
         }
     }
 
@@ -123,14 +126,16 @@ namespace Crestron.Logos.SplusObjects
         }
     }
 
-    public class DigitalOutput
+    public abstract class UShortOutput
     {
+        readonly string kind;
         readonly uint number;
         readonly SplusObject owner;
         ushort value;
 
-        public DigitalOutput(uint number, SplusObject owner)
+        protected UShortOutput(string kind, uint number, SplusObject owner)
         {
+            this.kind = kind;
             this.number = number;
             this.owner = owner;
         }
@@ -138,27 +143,18 @@ namespace Crestron.Logos.SplusObjects
         public ushort Value
         {
             get { return value; }
-            set { this.value = value; owner.Send("digital", number, value.ToString()); }
+            set { this.value = value; owner.Send(kind, number, value.ToString()); }
         }
     }
 
-    public class AnalogOutput
+    public class DigitalOutput : UShortOutput
     {
-        readonly uint number;
-        readonly SplusObject owner;
-        ushort value;
+        public DigitalOutput(uint number, SplusObject owner) : base("digital", number, owner) { }
+    }
 
-        public AnalogOutput(uint number, SplusObject owner)
-        {
-            this.number = number;
-            this.owner = owner;
-        }
-
-        public ushort Value
-        {
-            get { return value; }
-            set { this.value = value; owner.Send("analog", number, value.ToString()); }
-        }
+    public class AnalogOutput : UShortOutput
+    {
+        public AnalogOutput(uint number, SplusObject owner) : base("analog", number, owner) { }
     }
 
     public class StringOutput : CrestronString
