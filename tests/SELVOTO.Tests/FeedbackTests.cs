@@ -45,6 +45,10 @@ namespace SELVOTO.Tests
             Assert.Equal("1", host.Last("analog", 38 + 1));
 
             host = new ModuleHost(9, 2);
+            host.Rx("IN1 AUDIO-ROUTE 2");
+            Assert.Equal("1", host.Last("analog", 38 + 1));
+
+            host = new ModuleHost(9, 2);
             host.Rx("OUT2 AUDIO-ROUTE IN1");
             Assert.Equal("1", host.Last("analog", 38 + 1));
         }

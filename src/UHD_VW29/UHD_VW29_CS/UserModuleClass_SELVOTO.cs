@@ -438,7 +438,7 @@ namespace UserModule_SELVOTO
                             { 
                             L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 3 ) , (int)( 1 ) ) ));
                             
-                            L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 4 ) , (int)( 1 ) ) ));
+                            L_PR_OUTNO = (ushort)(Functions.Atoi( DATA ));
                             
                             {
                                 {
