@@ -86,9 +86,9 @@ namespace UserModule_SELVOTO
                             
                             MakeString((CrestronString)TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", 
                                 (short)(L_PR_OUT), (short)(G_TVWALL_ROW), (short)(G_TVWALL_COLUME), (short)(L_PR_COL), 
-                                (short)(L_PR_ROW),(short)(G_TWPARAMETER.OUT1INIT[ 1+1+1+1]),
-                                (short)(G_TWPARAMETER.OUT1INIT[1+1+1+1+1]),(short)(G_TWPARAMETER.OUT1INIT[1+1+1+1+1+1]),
-                                (short)(G_TWPARAMETER.OUT1INIT[1+1+1+1+1+1+1]),(short)(1));
+                                (short)(L_PR_ROW),(short)(G_TWPARAMETER.OUT1INIT[ 4 ]),
+                                (short)(G_TWPARAMETER.OUT1INIT[ 5 ]),(short)(G_TWPARAMETER.OUT1INIT[ 6 ]),
+                                (short)(G_TWPARAMETER.OUT1INIT[ 7 ]),(short)(1));
 
                             
                            Functions.Delay(20) ;    
@@ -283,7 +283,7 @@ namespace UserModule_SELVOTO
                             {
                               {
                                 int __FN_FORSTART_VAL__3 = (int)(0);
-                                int __FN_FOREND_VAL__3 = (int)(1+1+1+1+1+1+1);
+                                int __FN_FOREND_VAL__3 = (int)(7);
                                 int __FN_FORSTEP_VAL__3 = (int)(1);
                                 for (L_PR_OUTNO = (ushort)(__FN_FORSTART_VAL__3);
                                     (__FN_FORSTEP_VAL__3 > 0) ? (L_PR_OUTNO  >= __FN_FORSTART_VAL__3) && (L_PR_OUTNO  <= __FN_FOREND_VAL__3) : (L_PR_OUTNO  <= __FN_FORSTART_VAL__3) && (L_PR_OUTNO  >= __FN_FOREND_VAL__3);
@@ -395,7 +395,7 @@ namespace UserModule_SELVOTO
                                 {
                                   {
                                     int __FN_FORSTART_VAL__4 = (int)(0);
-                                    int __FN_FOREND_VAL__4 = (int)(1+1+1+1+1+1+1);
+                                    int __FN_FOREND_VAL__4 = (int)(7);
                                     int __FN_FORSTEP_VAL__4 = (int)(1);
                                     for (L_PR_OUTNO = (ushort)(__FN_FORSTART_VAL__4);
                                         (__FN_FORSTEP_VAL__4 > 0) ? (L_PR_OUTNO  >= __FN_FORSTART_VAL__4) && (L_PR_OUTNO  <= __FN_FOREND_VAL__4) : (L_PR_OUTNO  <= __FN_FORSTART_VAL__4) && (L_PR_OUTNO  >= __FN_FOREND_VAL__4);
