@@ -17,7 +17,7 @@ namespace UserModule_SELVOTO
                 L_PR_COL = 3;
                 L_PR_ROW = 2;
 
-                MakeString((CrestronString)TX_BUFFER,
+                MakeString(TX_BUFFER,
                          "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\x0D", (short)(G_TVWALL_ROW),
                          (short)(G_TVWALL_COLUME), (short)(L_PR_COL), (short)(L_PR_ROW), (short)(OUTXMARGINLEFT[8].UshortValue),
                          (short)(OUTXMARGINRIGHT[8].UshortValue),
@@ -42,7 +42,7 @@ namespace UserModule_SELVOTO
                 L_PR_COL = 3;
                 L_PR_ROW = 3;
 
-                MakeString((CrestronString)TX_BUFFER,
+                MakeString(TX_BUFFER,
                          "SET OUT9 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\x0D", (short)(G_TVWALL_ROW),
                          (short)(G_TVWALL_COLUME), (short)(L_PR_COL), (short)(L_PR_ROW), (short)(OUTXMARGINLEFT[9].UshortValue),
                          (short)(OUTXMARGINRIGHT[9].UshortValue),
@@ -84,7 +84,7 @@ namespace UserModule_SELVOTO
                         {
                             L_PR_OUT = (ushort)(L_PR_ROW + ((L_PR_COL - 1) * G_TVWALL_COLUME));
                             
-                            MakeString((CrestronString)TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", 
+                            MakeString(TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", 
                                 (short)(L_PR_OUT), (short)(G_TVWALL_ROW), (short)(G_TVWALL_COLUME), (short)(L_PR_COL), 
                                 (short)(L_PR_ROW),(short)(G_TWPARAMETER.OUT1INIT[ 4 ]),
                                 (short)(G_TWPARAMETER.OUT1INIT[ 5 ]),(short)(G_TWPARAMETER.OUT1INIT[ 6 ]),
@@ -117,7 +117,7 @@ namespace UserModule_SELVOTO
                     (__FN_FORSTEP_VAL__1 > 0) ? (L_PR_OUT  >= __FN_FORSTART_VAL__1) && (L_PR_OUT  <= __FN_FOREND_VAL__1) : (L_PR_OUT  <= __FN_FORSTART_VAL__1) && (L_PR_OUT  >= __FN_FOREND_VAL__1);
                     L_PR_OUT  += (ushort)__FN_FORSTEP_VAL__1)
                     {
-                    MakeString((CrestronString)TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", (short)(L_PR_OUT), (short)(1), (short)(1), (short)(1), (short)(1),
+                    MakeString(TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", (short)(L_PR_OUT), (short)(1), (short)(1), (short)(1), (short)(1),
                         (short)(0),(short)(0),(short)(0),(short)(0),(short)(1));
                     Functions.Delay(20) ;
                       
@@ -486,7 +486,7 @@ namespace UserModule_SELVOTO
                             
                             L_PR_INNO = (ushort)(Functions.Atoi( TMPBUFFERS ));
                             
-                            SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_INNO), (ushort)(0), (CrestronString)(DATA), (ushort)(1));
+                            SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_INNO), (ushort)(0), DATA, (ushort)(1));
 
                             } 
                             
@@ -510,7 +510,7 @@ namespace UserModule_SELVOTO
                                         
                                     }
                                     
-                                    SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_OUTNO), (ushort)(0), (CrestronString)(DATA), (ushort)(2));
+                                    SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_OUTNO), (ushort)(0), DATA, (ushort)(2));
                                     
                                     
                                     } 
@@ -525,7 +525,7 @@ namespace UserModule_SELVOTO
                                             
                                             L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
                                             
-                                            SINGALTYPEPOSE(__context__, (ushort)(2), (ushort)(L_PR_OUTNO), (ushort)(0), (CrestronString)(DATA));
+                                            SINGALTYPEPOSE(__context__, (ushort)(2), (ushort)(L_PR_OUTNO), (ushort)(0), DATA);
                                             
                                         } 
                         
@@ -558,7 +558,7 @@ namespace UserModule_SELVOTO
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                MakeString((CrestronString)TX_BUFFER, "GET SYS ROUTE-MODE {0:d}\x0D",(short)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ )));
+                MakeString(TX_BUFFER, "GET SYS ROUTE-MODE {0:d}\x0D",(short)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ )));
                 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -575,7 +575,7 @@ namespace UserModule_SELVOTO
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                MakeString((CrestronString)TX_BUFFER, "SET SYS ROUTE-MODE {0:d}\x0D",(short)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ )));
+                MakeString(TX_BUFFER, "SET SYS ROUTE-MODE {0:d}\x0D",(short)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ )));
                 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -602,7 +602,7 @@ namespace UserModule_SELVOTO
                         (__FN_FORSTEP_VAL__1 > 0) ? (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) : (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1);
                         I  += (ushort)__FN_FORSTEP_VAL__1)
                         {
-                        MakeString((CrestronString)TX_BUFFER, "GET IN{0:d} IN-SIGNAL\x0D",(short)(I));
+                        MakeString(TX_BUFFER, "GET IN{0:d} IN-SIGNAL\x0D",(short)(I));
                         
                         //加上延迟问题缓冲问题,对于相应问题进行处理，保证当前查询的端口号有返回值
                         Functions.Delay (20) ;
@@ -637,7 +637,7 @@ namespace UserModule_SELVOTO
                         (__FN_FORSTEP_VAL__1 > 0) ? (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) : (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1);
                         I  += (ushort)__FN_FORSTEP_VAL__1)
                         {
-                        MakeString((CrestronString)TX_BUFFER, "GET OUT{0:d} OUT-SIGNAL\x0D",(short)(I));
+                        MakeString(TX_BUFFER, "GET OUT{0:d} OUT-SIGNAL\x0D",(short)(I));
                         
                         Functions.Delay (20) ;
                         
@@ -669,7 +669,7 @@ namespace UserModule_SELVOTO
                         (__FN_FORSTEP_VAL__1 > 0) ? (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) : (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1);
                         I  += (ushort)__FN_FORSTEP_VAL__1)
                         {
-                        MakeString((CrestronString)TX_BUFFER, "GET OUT{0:d} OUT-TYPE\x0D",(short)(I));
+                        MakeString(TX_BUFFER, "GET OUT{0:d} OUT-TYPE\x0D",(short)(I));
                         
                         Functions.Delay (20) ;
                         
@@ -760,7 +760,7 @@ namespace UserModule_SELVOTO
                 ushort I = 0;
                 
                 I = (ushort)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ));
-                SINGALFORMATPROCE(__context__, (ushort)(1), (ushort)(I), (ushort)(SETOUTPUTFORMAT[I].UshortValue), (CrestronString)(""), (ushort)(0));
+                SINGALFORMATPROCE(__context__, (ushort)(1), (ushort)(I), (ushort)(SETOUTPUTFORMAT[I].UshortValue), "", (ushort)(0));
                 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -779,7 +779,7 @@ namespace UserModule_SELVOTO
                 ushort I = 0;
                 
                 I = (ushort)(Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ));
-                SINGALTYPEPOSE(__context__, (ushort)(1), (ushort)(I), (ushort)(SETOUTTYPE[I].UshortValue), (CrestronString)(""));
+                SINGALTYPEPOSE(__context__, (ushort)(1), (ushort)(I), (ushort)(SETOUTTYPE[I].UshortValue), "");
                 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -815,7 +815,7 @@ namespace UserModule_SELVOTO
                 if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "AUDIO-SWMODE" , RX_BUFFER ))  ) ) 
                     AUDIOMODE_FLAG = (ushort)(Functions.Atoi( RX_BUFFER ));
                 
-                ANALYSISDATAFROMDEVICE(__context__, (CrestronString)(RX_BUFFER));
+                ANALYSISDATAFROMDEVICE(__context__, RX_BUFFER);
                 
             }
             catch (Exception e) { ObjectCatchHandler(e); }

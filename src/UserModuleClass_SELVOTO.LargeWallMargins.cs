@@ -17,7 +17,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -37,7 +37,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -57,7 +57,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(3);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -77,7 +77,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -97,7 +97,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -117,7 +117,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(3);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -137,7 +137,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -157,7 +157,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -177,7 +177,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -197,7 +197,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -217,7 +217,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(3);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -237,7 +237,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(3);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -257,7 +257,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -277,7 +277,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -297,7 +297,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(3);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -317,7 +317,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(4);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -337,7 +337,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -357,7 +357,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -377,7 +377,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(3);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -397,7 +397,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(4);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 8 ] .UshortValue, (short)OUTXMARGINRIGHT[ 8 ] .UshortValue, (short)OUTXMARGINTOP[ 8 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 8 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 8 ] .UshortValue, (short)OUTXMARGINRIGHT[ 8 ] .UshortValue, (short)OUTXMARGINTOP[ 8 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 8 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -417,7 +417,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -437,7 +437,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -457,7 +457,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -477,7 +477,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -497,7 +497,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(3);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -517,7 +517,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(3);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -537,7 +537,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(4);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -557,7 +557,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(4);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 8 ] .UshortValue, (short)OUTXMARGINRIGHT[ 8 ] .UshortValue, (short)OUTXMARGINTOP[ 8 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 8 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 8 ] .UshortValue, (short)OUTXMARGINRIGHT[ 8 ] .UshortValue, (short)OUTXMARGINTOP[ 8 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 8 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -577,7 +577,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -597,7 +597,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -617,7 +617,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(1);
                 Y1 = (ushort)(3);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -637,7 +637,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -657,7 +657,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(2);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -677,7 +677,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(2);
                 Y1 = (ushort)(3);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -697,7 +697,7 @@ namespace UserModule_SELVOTO
 
                 X1 = (ushort)(3);
                 Y1 = (ushort)(1);
-                MakeString((CrestronString)TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }

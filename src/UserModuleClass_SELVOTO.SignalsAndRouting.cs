@@ -205,11 +205,11 @@ namespace UserModule_SELVOTO
         {
             ushort CNT = 0;
             __context__.SourceCodeLine = 218;
-            ((Crestron.Logos.SplusObjects.CrestronString)TX_BUFFER).UpdateValue("GET SYS AUDIO-SWMODE\r" ); 
+            TX_BUFFER.UpdateValue("GET SYS AUDIO-SWMODE\r" ); 
             __context__.SourceCodeLine = 219;
             Crestron.Logos.SplusLibrary.Functions.Delay( (int) ( 20 ) ) ; 
             __context__.SourceCodeLine = 220;
-            ((Crestron.Logos.SplusObjects.CrestronString)TX_BUFFER).UpdateValue("GET SYS AUDIO-ONLY\r" ); 
+            TX_BUFFER.UpdateValue("GET SYS AUDIO-ONLY\r" ); 
             __context__.SourceCodeLine = 221;
             Crestron.Logos.SplusLibrary.Functions.Delay( (int) ( 20 ) ) ; 
             __context__.SourceCodeLine = 224;
@@ -219,11 +219,11 @@ namespace UserModule_SELVOTO
             for ( CNT  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (CNT  >= __FN_FORSTART_VAL__1) && (CNT  <= __FN_FOREND_VAL__1) ) : ( (CNT  <= __FN_FORSTART_VAL__1) && (CNT  >= __FN_FOREND_VAL__1) ) ; CNT  += (ushort)__FN_FORSTEP_VAL__1) 
                 { 
                 __context__.SourceCodeLine = 226;
-                MakeString ( (Crestron.Logos.SplusObjects.CrestronString) TX_BUFFER , "GET IN{0:d} AUDIO-SRC\r" , (short)CNT ) ; 
+                MakeString ( TX_BUFFER , "GET IN{0:d} AUDIO-SRC\r" , (short)CNT ) ; 
                 __context__.SourceCodeLine = 227;
                 Crestron.Logos.SplusLibrary.Functions.Delay( (int) ( 20 ) ) ; 
                 __context__.SourceCodeLine = 229;
-                MakeString ( (Crestron.Logos.SplusObjects.CrestronString) TX_BUFFER , "GET IN{0:d} IN-SIGNAL\r" , (short)CNT ) ; 
+                MakeString ( TX_BUFFER , "GET IN{0:d} IN-SIGNAL\r" , (short)CNT ) ; 
                 __context__.SourceCodeLine = 230;
                 Crestron.Logos.SplusLibrary.Functions.Delay( (int) ( 20 ) ) ; 
                 __context__.SourceCodeLine = 224;
@@ -236,19 +236,19 @@ namespace UserModule_SELVOTO
             for ( CNT  = __FN_FORSTART_VAL__2; (__FN_FORSTEP_VAL__2 > 0)  ? ( (CNT  >= __FN_FORSTART_VAL__2) && (CNT  <= __FN_FOREND_VAL__2) ) : ( (CNT  <= __FN_FORSTART_VAL__2) && (CNT  >= __FN_FOREND_VAL__2) ) ; CNT  += (ushort)__FN_FORSTEP_VAL__2) 
                 { 
                 __context__.SourceCodeLine = 236;
-                MakeString ( (Crestron.Logos.SplusObjects.CrestronString) TX_BUFFER , "GET OUT{0:d} VIDEO\r" , (short)CNT ) ; 
+                MakeString ( TX_BUFFER , "GET OUT{0:d} VIDEO\r" , (short)CNT ) ; 
                 __context__.SourceCodeLine = 237;
                 Crestron.Logos.SplusLibrary.Functions.Delay( (int) ( 20 ) ) ; 
                 __context__.SourceCodeLine = 239;
-                MakeString ( (Crestron.Logos.SplusObjects.CrestronString) TX_BUFFER , "GET OUT{0:d} AUDIO-ROUTE\r" , (short)CNT ) ; 
+                MakeString ( TX_BUFFER , "GET OUT{0:d} AUDIO-ROUTE\r" , (short)CNT ) ; 
                 __context__.SourceCodeLine = 240;
                 Crestron.Logos.SplusLibrary.Functions.Delay( (int) ( 20 ) ) ; 
                 __context__.SourceCodeLine = 242;
-                MakeString ( (Crestron.Logos.SplusObjects.CrestronString) TX_BUFFER , "GET OUT{0:d} OUT-SIGNAL\r" , (short)CNT ) ; 
+                MakeString ( TX_BUFFER , "GET OUT{0:d} OUT-SIGNAL\r" , (short)CNT ) ; 
                 __context__.SourceCodeLine = 243;
                 Crestron.Logos.SplusLibrary.Functions.Delay( (int) ( 20 ) ) ; 
                 __context__.SourceCodeLine = 245;
-                MakeString ( (Crestron.Logos.SplusObjects.CrestronString) TX_BUFFER , "GET OUT{0:d} OUT-TYPE\r" , (short)CNT ) ; 
+                MakeString ( TX_BUFFER , "GET OUT{0:d} OUT-TYPE\r" , (short)CNT ) ; 
                 __context__.SourceCodeLine = 246;
                 Crestron.Logos.SplusLibrary.Functions.Delay( (int) ( 20 ) ) ; 
                 __context__.SourceCodeLine = 234;
@@ -271,7 +271,7 @@ namespace UserModule_SELVOTO
                 __context__.SourceCodeLine = 268;
                 MakeString ( MYSTR , "SET IN{0:d} VIDEO OUT{1:d}\r" , (short)PARAMETER1 , (short)PARAMETER2 ) ; 
                 __context__.SourceCodeLine = 269;
-                ((Crestron.Logos.SplusObjects.CrestronString)TX_BUFFER).UpdateValue(MYSTR  ); 
+                TX_BUFFER.UpdateValue(MYSTR  ); 
                 __context__.SourceCodeLine = 270;
                 break ; 
                 } 
@@ -284,7 +284,7 @@ namespace UserModule_SELVOTO
                     __context__.SourceCodeLine = 277;
                     MakeString ( MYSTR , "SET IN{0:d} AUDIO-ROUTE OUT{1:d}\r" , (short)PARAMETER2 , (short)PARAMETER1 ) ; 
                     __context__.SourceCodeLine = 278;
-                    ((Crestron.Logos.SplusObjects.CrestronString)TX_BUFFER).UpdateValue(MYSTR  ); 
+                    TX_BUFFER.UpdateValue(MYSTR  ); 
                     }
                 
                 else 
