@@ -60,7 +60,7 @@ namespace UserModule_SELVOTO
         {
             ushort L_PR_COL = 0;
             ushort L_PR_ROW = 0;
-            ushort L_PR_OUT = 0;
+            ushort OUTPUT_PORT = 0;
 
 
             GETTVWALLROWCOLUME(__context__, (ushort)(SP_MODE));
@@ -82,10 +82,10 @@ namespace UserModule_SELVOTO
                             (__FN_FORSTEP_VAL__2 > 0) ? (L_PR_ROW  >= __FN_FORSTART_VAL__2) && (L_PR_ROW  <= __FN_FOREND_VAL__2) : (L_PR_ROW  <= __FN_FORSTART_VAL__2) && (L_PR_ROW  >= __FN_FOREND_VAL__2);
                             L_PR_ROW  += (ushort)__FN_FORSTEP_VAL__2)
                         {
-                            L_PR_OUT = (ushort)(L_PR_ROW + ((L_PR_COL - 1) * G_TVWALL_COLUME));
+                            OUTPUT_PORT = (ushort)(L_PR_ROW + ((L_PR_COL - 1) * G_TVWALL_COLUME));
                             
                             MakeString(TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", 
-                                (short)(L_PR_OUT), (short)(G_TVWALL_ROW), (short)(G_TVWALL_COLUME), (short)(L_PR_COL), 
+                                (short)(OUTPUT_PORT), (short)(G_TVWALL_ROW), (short)(G_TVWALL_COLUME), (short)(L_PR_COL), 
                                 (short)(L_PR_ROW),(short)(G_TWPARAMETER.OUT1INIT[ 4 ]),
                                 (short)(G_TWPARAMETER.OUT1INIT[ 5 ]),(short)(G_TWPARAMETER.OUT1INIT[ 6 ]),
                                 (short)(G_TWPARAMETER.OUT1INIT[ 7 ]),(short)(1));
@@ -102,22 +102,22 @@ namespace UserModule_SELVOTO
 
         private void SETTVWALLCANCEL(SplusExecutionContext __context__, ushort SP_MODE)
         {
-            ushort L_PR_OUT = 0;
-            ushort L_PR_TOTAL = 0;
+            ushort OUTPUT_PORT = 0;
+            ushort TOTAL = 0;
             
             GETTVWALLROWCOLUME(__context__, (ushort)(SP_MODE));
             
-            L_PR_TOTAL = (ushort)(G_TVWALL_COLUME * G_TVWALL_ROW);
+            TOTAL = (ushort)(G_TVWALL_COLUME * G_TVWALL_ROW);
 
             {
                 int __FN_FORSTART_VAL__1 = (int)(1);
-                int __FN_FOREND_VAL__1 = (int)(L_PR_TOTAL);
+                int __FN_FOREND_VAL__1 = (int)(TOTAL);
                 int __FN_FORSTEP_VAL__1 = (int)(1);
-                for (L_PR_OUT = (ushort)(__FN_FORSTART_VAL__1);
-                    (__FN_FORSTEP_VAL__1 > 0) ? (L_PR_OUT  >= __FN_FORSTART_VAL__1) && (L_PR_OUT  <= __FN_FOREND_VAL__1) : (L_PR_OUT  <= __FN_FORSTART_VAL__1) && (L_PR_OUT  >= __FN_FOREND_VAL__1);
-                    L_PR_OUT  += (ushort)__FN_FORSTEP_VAL__1)
+                for (OUTPUT_PORT = (ushort)(__FN_FORSTART_VAL__1);
+                    (__FN_FORSTEP_VAL__1 > 0) ? (OUTPUT_PORT  >= __FN_FORSTART_VAL__1) && (OUTPUT_PORT  <= __FN_FOREND_VAL__1) : (OUTPUT_PORT  <= __FN_FORSTART_VAL__1) && (OUTPUT_PORT  >= __FN_FOREND_VAL__1);
+                    OUTPUT_PORT  += (ushort)__FN_FORSTEP_VAL__1)
                     {
-                    MakeString(TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", (short)(L_PR_OUT), (short)(1), (short)(1), (short)(1), (short)(1),
+                    MakeString(TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", (short)(OUTPUT_PORT), (short)(1), (short)(1), (short)(1), (short)(1),
                         (short)(0),(short)(0),(short)(0),(short)(0),(short)(1));
                     Functions.Delay(20) ;
                       
@@ -128,15 +128,15 @@ namespace UserModule_SELVOTO
         
         private void ANALYSISDATAFROMDEVICE(SplusExecutionContext __context__, CrestronString DATA)
         {
-            ushort L_PR_INNO = 0;
-            ushort L_PR_OUTNO = 0;
+            ushort INPUT_PORT = 0;
+            ushort OUTPUT_PORT = 0;
 
 
             CrestronString TMPBUFFERS;
             TMPBUFFERS = new CrestronString(CrestronStringEncoding.eEncodingASCII, 512, this);
-            CrestronString L_PREFIX;
-            L_PREFIX = new CrestronString(CrestronStringEncoding.eEncodingASCII, 64, this);
-            ushort L_PR_IDX = 0;
+            CrestronString PREFIX;
+            PREFIX = new CrestronString(CrestronStringEncoding.eEncodingASCII, 64, this);
+            ushort IDX = 0;
 
             {
                 if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "SYS ROUTE-MODE " , DATA ))  ) ) 
@@ -145,11 +145,11 @@ namespace UserModule_SELVOTO
                         int __FN_FORSTART_VAL__1 = (int)(1);
                         int __FN_FOREND_VAL__1 = (int)(10);
                         int __FN_FORSTEP_VAL__1 = (int)(1);
-                        for (L_PR_INNO = (ushort)(__FN_FORSTART_VAL__1);
-                            (__FN_FORSTEP_VAL__1 > 0) ? (L_PR_INNO  >= __FN_FORSTART_VAL__1) && (L_PR_INNO  <= __FN_FOREND_VAL__1) : (L_PR_INNO  <= __FN_FORSTART_VAL__1) && (L_PR_INNO  >= __FN_FOREND_VAL__1);
-                            L_PR_INNO  += (ushort)__FN_FORSTEP_VAL__1)
+                        for (IDX = (ushort)(__FN_FORSTART_VAL__1);
+                            (__FN_FORSTEP_VAL__1 > 0) ? (IDX  >= __FN_FORSTART_VAL__1) && (IDX  <= __FN_FOREND_VAL__1) : (IDX  <= __FN_FORSTART_VAL__1) && (IDX  >= __FN_FOREND_VAL__1);
+                            IDX  += (ushort)__FN_FORSTEP_VAL__1)
                             {
-                            FB_PRESET[L_PR_INNO].Value = (ushort)(0);
+                            FB_PRESET[IDX].Value = (ushort)(0);
                             
                         }
                     }
@@ -168,27 +168,27 @@ namespace UserModule_SELVOTO
                         
                     
                     //提取2位字符进行比较
-                    L_PREFIX  .UpdateValue ( Functions.Left ( TMPBUFFERS, (int)( (2 )  )) );
+                    PREFIX  .UpdateValue ( Functions.Left ( TMPBUFFERS, (int)( (2 )  )) );
                         
                     
-                    if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "IN" , L_PREFIX ))  ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "IN" , PREFIX ))  ) ) 
                         { 
-                        L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 3 ) , (int)( 1 ) ) ));
+                        INPUT_PORT = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 3 ) , (int)( 1 ) ) ));
                         
-                        L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 4 ) , (int)( 1 ) ) ));
+                        OUTPUT_PORT = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 4 ) , (int)( 1 ) ) ));
                         
                         if ( Functions.TestForTrue  ( ( Functions.FindNoCase ( "ALL" , DATA ))  ) ) 
                             { 
-                            L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 3 ) , (int)( 1 ) ) ));
+                            INPUT_PORT = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 3 ) , (int)( 1 ) ) ));
                             {
                                 int __FN_FORSTART_VAL__2 = (int)(1);
                                 int __FN_FOREND_VAL__2 = (int)(DEVICE_OUTPUT_NUM  .Value);
                                 int __FN_FORSTEP_VAL__2 = (int)(1);
-                                for (L_PR_IDX = (ushort)(__FN_FORSTART_VAL__2);
-                                    (__FN_FORSTEP_VAL__2 > 0) ? (L_PR_IDX  >= __FN_FORSTART_VAL__2) && (L_PR_IDX  <= __FN_FOREND_VAL__2) : (L_PR_IDX  <= __FN_FORSTART_VAL__2) && (L_PR_IDX  >= __FN_FOREND_VAL__2);
-                                    L_PR_IDX  += (ushort)__FN_FORSTEP_VAL__2)
+                                for (IDX = (ushort)(__FN_FORSTART_VAL__2);
+                                    (__FN_FORSTEP_VAL__2 > 0) ? (IDX  >= __FN_FORSTART_VAL__2) && (IDX  <= __FN_FOREND_VAL__2) : (IDX  <= __FN_FORSTART_VAL__2) && (IDX  >= __FN_FOREND_VAL__2);
+                                    IDX  += (ushort)__FN_FORSTEP_VAL__2)
                                     {
-                                    FB_SETVIDEOROUTING[L_PR_IDX].Value = (ushort)(L_PR_INNO);
+                                    FB_SETVIDEOROUTING[IDX].Value = (ushort)(INPUT_PORT);
                                     
                                 }
                             }
@@ -198,66 +198,66 @@ namespace UserModule_SELVOTO
                         
                         else 
                             {
-                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 1) ) ) ) 
+                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 1) ) ) ) 
                                 {
                                 AUDIOOUTPORT [ 0 ] = (ushort) (1) ; 
-                                {G_TWPARAMETER.TWINPUTPORT[ 0 ] = (ushort) (L_PR_INNO) ; }
+                                {G_TWPARAMETER.TWINPUTPORT[ 0 ] = (ushort) (INPUT_PORT) ; }
                                 } 
                             
                             else 
                                 {
-                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 2) ) ) ) 
+                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 2) ) ) ) 
                                     {
                                     AUDIOOUTPORT [ 1 ] = (ushort) (2) ; 
-                                    {G_TWPARAMETER.TWINPUTPORT[ 1 ] = (ushort) (L_PR_INNO) ; }
+                                    {G_TWPARAMETER.TWINPUTPORT[ 1 ] = (ushort) (INPUT_PORT) ; }
                                     } 
                                 
                                 else 
                                     {
-                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 3) ) ) ) 
+                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 3) ) ) ) 
                                         {
                                         AUDIOOUTPORT [ 2 ] = (ushort) (3) ; 
-                                        {G_TWPARAMETER.TWINPUTPORT[ 2 ] = (ushort) (L_PR_INNO) ; }
+                                        {G_TWPARAMETER.TWINPUTPORT[ 2 ] = (ushort) (INPUT_PORT) ; }
                                         } 
                                     
                                     else 
                                         {
-                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 4) ) ) ) 
+                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 4) ) ) ) 
                                             {
                                             AUDIOOUTPORT [ 3 ] = (ushort) (4) ; 
-                                            {G_TWPARAMETER.TWINPUTPORT[ 3 ] = (ushort) (L_PR_INNO) ; }
+                                            {G_TWPARAMETER.TWINPUTPORT[ 3 ] = (ushort) (INPUT_PORT) ; }
                                             } 
                                         
                                         else 
                                             {
-                                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 5) ) ) ) 
+                                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 5) ) ) ) 
                                                 {
                                                 AUDIOOUTPORT [ 4 ] = (ushort) (5) ; 
-                                                {G_TWPARAMETER.TWINPUTPORT[ 4 ] = (ushort) (L_PR_INNO) ; }
+                                                {G_TWPARAMETER.TWINPUTPORT[ 4 ] = (ushort) (INPUT_PORT) ; }
                                                 } 
                                             
                                             else 
                                                 {
-                                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 6) ) ) ) 
+                                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 6) ) ) ) 
                                                     {
                                                     AUDIOOUTPORT [ 5 ] = (ushort) (6) ; 
-                                                    {G_TWPARAMETER.TWINPUTPORT[ 5 ] = (ushort) (L_PR_INNO) ; }
+                                                    {G_TWPARAMETER.TWINPUTPORT[ 5 ] = (ushort) (INPUT_PORT) ; }
                                                     } 
                                                 
                                                 else 
                                                     {
-                                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 7) ) ) ) 
+                                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 7) ) ) ) 
                                                         {
                                                         AUDIOOUTPORT [ 6 ] = (ushort) (7) ; 
-                                                        {G_TWPARAMETER.TWINPUTPORT[ 6 ] = (ushort) (L_PR_INNO) ; }
+                                                        {G_TWPARAMETER.TWINPUTPORT[ 6 ] = (ushort) (INPUT_PORT) ; }
                                                         } 
                                                     
                                                     else 
                                                         {
-                                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 8) ) ) ) 
+                                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 8) ) ) ) 
                                                             {
                                                             AUDIOOUTPORT [ 7 ] = (ushort) (8) ; 
-                                                            {G_TWPARAMETER.TWINPUTPORT[ 7 ] = (ushort) (L_PR_INNO) ; }
+                                                            {G_TWPARAMETER.TWINPUTPORT[ 7 ] = (ushort) (INPUT_PORT) ; }
                                                             
                                                         }
                                                         
@@ -278,19 +278,19 @@ namespace UserModule_SELVOTO
                         }
                         
                         
-                        VIDEOROUTINGDISPOSE(__context__, (ushort)(L_PR_INNO), (ushort)(L_PR_OUTNO));
+                        VIDEOROUTINGDISPOSE(__context__, (ushort)(INPUT_PORT), (ushort)(OUTPUT_PORT));
                         if ( Functions.TestForTrue  ( Functions.BoolToInt ( (AUDIOMODE_FLAG == 0) ) ) ) 
                             {
                               {
                                 int __FN_FORSTART_VAL__3 = (int)(0);
                                 int __FN_FOREND_VAL__3 = (int)(7);
                                 int __FN_FORSTEP_VAL__3 = (int)(1);
-                                for (L_PR_OUTNO = (ushort)(__FN_FORSTART_VAL__3);
-                                    (__FN_FORSTEP_VAL__3 > 0) ? (L_PR_OUTNO  >= __FN_FORSTART_VAL__3) && (L_PR_OUTNO  <= __FN_FOREND_VAL__3) : (L_PR_OUTNO  <= __FN_FORSTART_VAL__3) && (L_PR_OUTNO  >= __FN_FOREND_VAL__3);
-                                    L_PR_OUTNO  += (ushort)__FN_FORSTEP_VAL__3)
+                                for (IDX = (ushort)(__FN_FORSTART_VAL__3);
+                                    (__FN_FORSTEP_VAL__3 > 0) ? (IDX  >= __FN_FORSTART_VAL__3) && (IDX  <= __FN_FOREND_VAL__3) : (IDX  <= __FN_FORSTART_VAL__3) && (IDX  >= __FN_FOREND_VAL__3);
+                                    IDX  += (ushort)__FN_FORSTEP_VAL__3)
                                     {
-                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( AUDIOOUTPORT[L_PR_OUTNO] != 0 ) ) ) 
-                                        FB_SETAUDIOROUTING[AUDIOOUTPORT[L_PR_OUTNO]].Value = (ushort)(G_TWPARAMETER.TWINPUTPORT[L_PR_OUTNO]);
+                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( AUDIOOUTPORT[IDX] != 0 ) ) ) 
+                                        FB_SETAUDIOROUTING[AUDIOOUTPORT[IDX]].Value = (ushort)(G_TWPARAMETER.TWINPUTPORT[IDX]);
                                     
                                 }
                             }
@@ -305,72 +305,72 @@ namespace UserModule_SELVOTO
                     
                     else 
                         {
-                        if ( Functions.TestForTrue  ( Functions.FindNoCase ( "OU" , L_PREFIX )) ) 
+                        if ( Functions.TestForTrue  ( Functions.FindNoCase ( "OU" , PREFIX )) ) 
                             { 
-                            L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
+                            OUTPUT_PORT = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
                             
-                            L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 3 ) , (int)( 1 ) ) ));
+                            INPUT_PORT = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 3 ) , (int)( 1 ) ) ));
                             
-                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 1) ) ) ) 
+                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 1) ) ) ) 
                                 {
                                 AUDIOOUTPORT [ 0 ] = (ushort) (1) ; 
-                                {G_TWPARAMETER.TWINPUTPORT[ 0 ] = (ushort) (L_PR_INNO) ; }
+                                {G_TWPARAMETER.TWINPUTPORT[ 0 ] = (ushort) (INPUT_PORT) ; }
                                 } 
                             
                             else 
                                 {
-                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 2) ) ) ) 
+                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 2) ) ) ) 
                                     {
                                     AUDIOOUTPORT [ 1 ] = (ushort) (2) ; 
-                                    {G_TWPARAMETER.TWINPUTPORT[ 1 ] = (ushort) (L_PR_INNO) ; }
+                                    {G_TWPARAMETER.TWINPUTPORT[ 1 ] = (ushort) (INPUT_PORT) ; }
                                     } 
                                 
                                 else 
                                     {
-                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 3) ) ) ) 
+                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 3) ) ) ) 
                                         {
                                         AUDIOOUTPORT [ 2 ] = (ushort) (3) ; 
-                                        {G_TWPARAMETER.TWINPUTPORT[ 2 ] = (ushort) (L_PR_INNO) ; }
+                                        {G_TWPARAMETER.TWINPUTPORT[ 2 ] = (ushort) (INPUT_PORT) ; }
                                         } 
                                     
                                     else 
                                         {
-                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 4) ) ) ) 
+                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 4) ) ) ) 
                                             {
                                             AUDIOOUTPORT [ 3 ] = (ushort) (4) ; 
-                                            {G_TWPARAMETER.TWINPUTPORT[ 3 ] = (ushort) (L_PR_INNO) ; }
+                                            {G_TWPARAMETER.TWINPUTPORT[ 3 ] = (ushort) (INPUT_PORT) ; }
                                             } 
                                         
                                         else 
                                             {
-                                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 5) ) ) ) 
+                                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 5) ) ) ) 
                                                 {
                                                 AUDIOOUTPORT [ 4 ] = (ushort) (5) ; 
-                                                {G_TWPARAMETER.TWINPUTPORT[ 4 ] = (ushort) (L_PR_INNO) ; }
+                                                {G_TWPARAMETER.TWINPUTPORT[ 4 ] = (ushort) (INPUT_PORT) ; }
                                                 } 
                                             
                                             else 
                                                 {
-                                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 6) ) ) ) 
+                                                if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 6) ) ) ) 
                                                     {
                                                     AUDIOOUTPORT [ 5 ] = (ushort) (6) ; 
-                                                    {G_TWPARAMETER.TWINPUTPORT[ 5 ] = (ushort) (L_PR_INNO) ; }
+                                                    {G_TWPARAMETER.TWINPUTPORT[ 5 ] = (ushort) (INPUT_PORT) ; }
                                                     } 
                                                 
                                                 else 
                                                     {
-                                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 7) ) ) ) 
+                                                    if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 7) ) ) ) 
                                                         {
                                                         AUDIOOUTPORT [ 6 ] = (ushort) (7) ; 
-                                                        {G_TWPARAMETER.TWINPUTPORT[ 6 ] = (ushort) (L_PR_INNO) ; }
+                                                        {G_TWPARAMETER.TWINPUTPORT[ 6 ] = (ushort) (INPUT_PORT) ; }
                                                         } 
                                                     
                                                     else 
                                                         {
-                                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (L_PR_OUTNO == 8) ) ) ) 
+                                                        if ( Functions.TestForTrue  ( Functions.BoolToInt ( (OUTPUT_PORT == 8) ) ) ) 
                                                             {
                                                             AUDIOOUTPORT [ 7 ] = (ushort) (8) ; 
-                                                            {G_TWPARAMETER.TWINPUTPORT[ 7 ] = (ushort) (L_PR_INNO) ; }
+                                                            {G_TWPARAMETER.TWINPUTPORT[ 7 ] = (ushort) (INPUT_PORT) ; }
                                                             
                                                         }
                                                         
@@ -389,7 +389,7 @@ namespace UserModule_SELVOTO
                             }
                             
                             
-                            VIDEOROUTINGDISPOSE(__context__, (ushort)(L_PR_INNO), (ushort)(L_PR_OUTNO));
+                            VIDEOROUTINGDISPOSE(__context__, (ushort)(INPUT_PORT), (ushort)(OUTPUT_PORT));
                             
                             if ( Functions.TestForTrue  ( Functions.BoolToInt ( (AUDIOMODE_FLAG == 0) ) ) ) 
                                 {
@@ -397,12 +397,12 @@ namespace UserModule_SELVOTO
                                     int __FN_FORSTART_VAL__4 = (int)(0);
                                     int __FN_FOREND_VAL__4 = (int)(7);
                                     int __FN_FORSTEP_VAL__4 = (int)(1);
-                                    for (L_PR_OUTNO = (ushort)(__FN_FORSTART_VAL__4);
-                                        (__FN_FORSTEP_VAL__4 > 0) ? (L_PR_OUTNO  >= __FN_FORSTART_VAL__4) && (L_PR_OUTNO  <= __FN_FOREND_VAL__4) : (L_PR_OUTNO  <= __FN_FORSTART_VAL__4) && (L_PR_OUTNO  >= __FN_FOREND_VAL__4);
-                                        L_PR_OUTNO  += (ushort)__FN_FORSTEP_VAL__4)
+                                    for (IDX = (ushort)(__FN_FORSTART_VAL__4);
+                                        (__FN_FORSTEP_VAL__4 > 0) ? (IDX  >= __FN_FORSTART_VAL__4) && (IDX  <= __FN_FOREND_VAL__4) : (IDX  <= __FN_FORSTART_VAL__4) && (IDX  >= __FN_FOREND_VAL__4);
+                                        IDX  += (ushort)__FN_FORSTEP_VAL__4)
                                         {
-                                        if ( Functions.TestForTrue  ( Functions.BoolToInt (Functions.TestForTrue  ( Functions.BoolToInt( (AUDIOOUTPORT[L_PR_OUTNO] > 0) )) && Functions.TestForTrue  ( Functions.BoolToInt( (AUDIOOUTPORT[L_PR_OUTNO] <= DEVICE_OUTPUT_NUM  .Value) ))    ) ) ) 
-                                            FB_SETAUDIOROUTING[AUDIOOUTPORT[L_PR_OUTNO]].Value = (ushort)(G_TWPARAMETER.TWINPUTPORT[L_PR_OUTNO]);
+                                        if ( Functions.TestForTrue  ( Functions.BoolToInt (Functions.TestForTrue  ( Functions.BoolToInt( (AUDIOOUTPORT[IDX] > 0) )) && Functions.TestForTrue  ( Functions.BoolToInt( (AUDIOOUTPORT[IDX] <= DEVICE_OUTPUT_NUM  .Value) ))    ) ) ) 
+                                            FB_SETAUDIOROUTING[AUDIOOUTPORT[IDX]].Value = (ushort)(G_TWPARAMETER.TWINPUTPORT[IDX]);
                                         
                                     }
                                 }
@@ -431,18 +431,18 @@ namespace UserModule_SELVOTO
                         
                         
                         //b.提取2位字符进行比较
-                        L_PREFIX  .UpdateValue ( Functions.Left ( TMPBUFFERS, (int)( (2 )  )) );
+                        PREFIX  .UpdateValue ( Functions.Left ( TMPBUFFERS, (int)( (2 )  )) );
                             
                         
-                        if ( Functions.TestForTrue  ( Functions.FindNoCase ( "IN" , L_PREFIX )) ) 
+                        if ( Functions.TestForTrue  ( Functions.FindNoCase ( "IN" , PREFIX )) ) 
                             { 
-                            L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 3 ) , (int)( 1 ) ) ));
+                            INPUT_PORT = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 3 ) , (int)( 1 ) ) ));
                             
-                            L_PR_OUTNO = (ushort)(Functions.Atoi( DATA ));
+                            OUTPUT_PORT = (ushort)(Functions.Atoi( DATA ));
                             
                             {
                                 {
-                                    FB_SETAUDIOROUTING[L_PR_OUTNO].Value = (ushort)(L_PR_INNO) ;
+                                    FB_SETAUDIOROUTING[OUTPUT_PORT].Value = (ushort)(INPUT_PORT) ;
                                     return;
                                 }
                                 
@@ -453,15 +453,15 @@ namespace UserModule_SELVOTO
                         
                         else 
                             {
-                            if ( Functions.TestForTrue  ( Functions.FindNoCase ( "OU" , L_PREFIX )) ) 
+                            if ( Functions.TestForTrue  ( Functions.FindNoCase ( "OU" , PREFIX )) ) 
                                 { 
-                                L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
+                                OUTPUT_PORT = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
                                 
-                                L_PR_INNO = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 3 ) , (int)( 1 ) ) ));
+                                INPUT_PORT = (ushort)(Functions.Atoi( Functions.Mid ( DATA , (int)( 3 ) , (int)( 1 ) ) ));
                                 
                                 {
                                     {
-                                        FB_SETAUDIOROUTING[L_PR_OUTNO].Value = (ushort)(L_PR_INNO) ;
+                                        FB_SETAUDIOROUTING[OUTPUT_PORT].Value = (ushort)(INPUT_PORT) ;
                                         return;
                                     }
                                     
@@ -484,9 +484,9 @@ namespace UserModule_SELVOTO
                                 
                             
                             
-                            L_PR_INNO = (ushort)(Functions.Atoi( TMPBUFFERS ));
+                            INPUT_PORT = (ushort)(Functions.Atoi( TMPBUFFERS ));
                             
-                            SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_INNO), (ushort)(0), DATA, (ushort)(1));
+                            SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(INPUT_PORT), (ushort)(0), DATA, (ushort)(1));
 
                             } 
                             
@@ -499,18 +499,18 @@ namespace UserModule_SELVOTO
                                         
                                     
                                     
-                                    L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
+                                    OUTPUT_PORT = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
                                     
                                     //打印状态口
                                     if ( Functions.TestForTrue  ( Functions.BoolToInt ( (DEBUGMODE  .Value == 1) ) ) ) 
                                         { 
-                                        Print( "[RxString] Output_port = {0:d}\r\n", (short)(L_PR_OUTNO)) ;
+                                        Print( "[RxString] Output_port = {0:d}\r\n", (short)(OUTPUT_PORT)) ;
                                         
                                         Print( "[RxString] SignalFormat = {0}\r\n", DATA) ;
                                         
                                     }
                                     
-                                    SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(L_PR_OUTNO), (ushort)(0), DATA, (ushort)(2));
+                                    SINGALFORMATPROCE(__context__, (ushort)(2), (ushort)(OUTPUT_PORT), (ushort)(0), DATA, (ushort)(2));
                                     
                                     
                                     } 
@@ -523,9 +523,9 @@ namespace UserModule_SELVOTO
                                                 
                                             
                                             
-                                            L_PR_OUTNO = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
+                                            OUTPUT_PORT = (ushort)(Functions.Atoi( Functions.Mid ( TMPBUFFERS , (int)( 4 ) , (int)( 1 ) ) ));
                                             
-                                            SINGALTYPEPOSE(__context__, (ushort)(2), (ushort)(L_PR_OUTNO), (ushort)(0), DATA);
+                                            SINGALTYPEPOSE(__context__, (ushort)(2), (ushort)(OUTPUT_PORT), (ushort)(0), DATA);
                                             
                                         } 
                         
