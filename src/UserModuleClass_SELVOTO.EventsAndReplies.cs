@@ -12,14 +12,14 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                ushort L_PR_COL = 0;
-                ushort L_PR_ROW = 0;
-                L_PR_COL = 3;
-                L_PR_ROW = 2;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
+                ROW = 3;
+                COLUMN = 2;
 
                 MakeString(TX_BUFFER,
                          "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\x0D", (short)(G_TVWALL_ROW),
-                         (short)(G_TVWALL_COLUME), (short)(L_PR_COL), (short)(L_PR_ROW), (short)(OUTXMARGINLEFT[8].UshortValue),
+                         (short)(G_TVWALL_COLUME), (short)(ROW), (short)(COLUMN), (short)(OUTXMARGINLEFT[8].UshortValue),
                          (short)(OUTXMARGINRIGHT[8].UshortValue),
                          (short)(OUTXMARGINTOP[8].UshortValue), (short)(OUTXMARGINBOTTOM[8].UshortValue),
                          (short)(SETVIDEOROUTING[1].UshortValue));
@@ -37,14 +37,14 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                ushort L_PR_COL = 0;
-                ushort L_PR_ROW = 0;
-                L_PR_COL = 3;
-                L_PR_ROW = 3;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
+                ROW = 3;
+                COLUMN = 3;
 
                 MakeString(TX_BUFFER,
                          "SET OUT9 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\x0D", (short)(G_TVWALL_ROW),
-                         (short)(G_TVWALL_COLUME), (short)(L_PR_COL), (short)(L_PR_ROW), (short)(OUTXMARGINLEFT[9].UshortValue),
+                         (short)(G_TVWALL_COLUME), (short)(ROW), (short)(COLUMN), (short)(OUTXMARGINLEFT[9].UshortValue),
                          (short)(OUTXMARGINRIGHT[9].UshortValue),
                          (short)(OUTXMARGINTOP[9].UshortValue), (short)(OUTXMARGINBOTTOM[9].UshortValue),
                          (short)(SETVIDEOROUTING[1].UshortValue));
@@ -58,8 +58,8 @@ namespace UserModule_SELVOTO
 
         private void SETTVWALLMODE(SplusExecutionContext __context__, ushort SP_MODE)
         {
-            ushort L_PR_COL = 0;
-            ushort L_PR_ROW = 0;
+            ushort ROW = 0;
+            ushort COLUMN = 0;
             ushort OUTPUT_PORT = 0;
 
 
@@ -70,23 +70,23 @@ namespace UserModule_SELVOTO
                 int __FN_FORSTART_VAL__1 = (int)(1);
                 int __FN_FOREND_VAL__1 = (int)(G_TVWALL_ROW);
                 int __FN_FORSTEP_VAL__1 = (int)(1);
-                for (L_PR_COL = (ushort)(__FN_FORSTART_VAL__1);
-                    (__FN_FORSTEP_VAL__1 > 0) ? (L_PR_COL  >= __FN_FORSTART_VAL__1) && (L_PR_COL  <= __FN_FOREND_VAL__1) : (L_PR_COL  <= __FN_FORSTART_VAL__1) && (L_PR_COL  >= __FN_FOREND_VAL__1);
-                    L_PR_COL  += (ushort)__FN_FORSTEP_VAL__1)
+                for (ROW = (ushort)(__FN_FORSTART_VAL__1);
+                    (__FN_FORSTEP_VAL__1 > 0) ? (ROW  >= __FN_FORSTART_VAL__1) && (ROW  <= __FN_FOREND_VAL__1) : (ROW  <= __FN_FORSTART_VAL__1) && (ROW  >= __FN_FOREND_VAL__1);
+                    ROW  += (ushort)__FN_FORSTEP_VAL__1)
                     {
                     {
                         int __FN_FORSTART_VAL__2 = (int)(1);
                         int __FN_FOREND_VAL__2 = (int)(G_TVWALL_COLUME);
                         int __FN_FORSTEP_VAL__2 = (int)(1);
-                        for (L_PR_ROW = (ushort)(__FN_FORSTART_VAL__2);
-                            (__FN_FORSTEP_VAL__2 > 0) ? (L_PR_ROW  >= __FN_FORSTART_VAL__2) && (L_PR_ROW  <= __FN_FOREND_VAL__2) : (L_PR_ROW  <= __FN_FORSTART_VAL__2) && (L_PR_ROW  >= __FN_FOREND_VAL__2);
-                            L_PR_ROW  += (ushort)__FN_FORSTEP_VAL__2)
+                        for (COLUMN = (ushort)(__FN_FORSTART_VAL__2);
+                            (__FN_FORSTEP_VAL__2 > 0) ? (COLUMN  >= __FN_FORSTART_VAL__2) && (COLUMN  <= __FN_FOREND_VAL__2) : (COLUMN  <= __FN_FORSTART_VAL__2) && (COLUMN  >= __FN_FOREND_VAL__2);
+                            COLUMN  += (ushort)__FN_FORSTEP_VAL__2)
                         {
-                            OUTPUT_PORT = (ushort)(L_PR_ROW + ((L_PR_COL - 1) * G_TVWALL_COLUME));
+                            OUTPUT_PORT = (ushort)(COLUMN + ((ROW - 1) * G_TVWALL_COLUME));
                             
                             MakeString(TX_BUFFER, "SET OUT{0:d} TVWALL {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d} {9:d}\x0D", 
-                                (short)(OUTPUT_PORT), (short)(G_TVWALL_ROW), (short)(G_TVWALL_COLUME), (short)(L_PR_COL), 
-                                (short)(L_PR_ROW),(short)(G_TWPARAMETER.OUT1INIT[ 4 ]),
+                                (short)(OUTPUT_PORT), (short)(G_TVWALL_ROW), (short)(G_TVWALL_COLUME), (short)(ROW), 
+                                (short)(COLUMN),(short)(G_TWPARAMETER.OUT1INIT[ 4 ]),
                                 (short)(G_TWPARAMETER.OUT1INIT[ 5 ]),(short)(G_TWPARAMETER.OUT1INIT[ 6 ]),
                                 (short)(G_TWPARAMETER.OUT1INIT[ 7 ]),(short)(1));
 

@@ -12,12 +12,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -32,12 +32,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -52,12 +52,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(3);
-                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(3);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -72,12 +72,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -92,12 +92,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -112,12 +112,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(3);
-                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(3);
+                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -132,12 +132,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -152,12 +152,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -172,12 +172,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -192,12 +192,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -212,12 +212,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(3);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(3);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -232,12 +232,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(3);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(3);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -252,12 +252,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -272,12 +272,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -292,12 +292,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(3);
-                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(3);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -312,12 +312,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(4);
-                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(4);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -332,12 +332,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -352,12 +352,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -372,12 +372,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(3);
-                MakeString(TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(3);
+                MakeString(TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -392,12 +392,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(4);
-                MakeString(TX_BUFFER, "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 8 ] .UshortValue, (short)OUTXMARGINRIGHT[ 8 ] .UshortValue, (short)OUTXMARGINTOP[ 8 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 8 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(4);
+                MakeString(TX_BUFFER, "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 8 ] .UshortValue, (short)OUTXMARGINRIGHT[ 8 ] .UshortValue, (short)OUTXMARGINTOP[ 8 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 8 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -412,12 +412,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -432,12 +432,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -452,12 +452,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -472,12 +472,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -492,12 +492,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(3);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(3);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -512,12 +512,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(3);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(3);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -532,12 +532,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(4);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(4);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -552,12 +552,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(4);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 8 ] .UshortValue, (short)OUTXMARGINRIGHT[ 8 ] .UshortValue, (short)OUTXMARGINTOP[ 8 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 8 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(4);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT8 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 8 ] .UshortValue, (short)OUTXMARGINRIGHT[ 8 ] .UshortValue, (short)OUTXMARGINTOP[ 8 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 8 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -572,12 +572,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -592,12 +592,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -612,12 +612,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(1);
-                Y1 = (ushort)(3);
-                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(1);
+                COLUMN = (ushort)(3);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -632,12 +632,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -652,12 +652,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT5 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 5 ] .UshortValue, (short)OUTXMARGINRIGHT[ 5 ] .UshortValue, (short)OUTXMARGINTOP[ 5 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 5 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -672,12 +672,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(3);
-                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(3);
+                MakeString(TX_BUFFER, "SET OUT6 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 6 ] .UshortValue, (short)OUTXMARGINRIGHT[ 6 ] .UshortValue, (short)OUTXMARGINTOP[ 6 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 6 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -692,12 +692,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(3);
-                Y1 = (ushort)(1);
-                MakeString(TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(3);
+                COLUMN = (ushort)(1);
+                MakeString(TX_BUFFER, "SET OUT7 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 7 ] .UshortValue, (short)OUTXMARGINRIGHT[ 7 ] .UshortValue, (short)OUTXMARGINTOP[ 7 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 7 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }

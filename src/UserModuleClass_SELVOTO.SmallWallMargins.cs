@@ -24,15 +24,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 579;
-                X1 = (ushort)(2);
+                ROW = (ushort)(2);
                 __context__.SourceCodeLine = 580;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 581;
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -47,15 +47,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 591;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 592;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 593;
-                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
 
@@ -72,15 +72,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 601;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 602;
-                Y1 = (ushort)(2);
+                COLUMN = (ushort)(2);
                 __context__.SourceCodeLine = 603;
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -95,15 +95,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 612;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 613;
-                Y1 = (ushort)(3);
+                COLUMN = (ushort)(3);
                 __context__.SourceCodeLine = 614;
-                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -119,15 +119,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 624;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 625;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 626;
-                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -144,15 +144,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 634;
-                X1 = (ushort)(2);
+                ROW = (ushort)(2);
                 __context__.SourceCodeLine = 635;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 636;
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -168,15 +168,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 645;
-                X1 = (ushort)(3);
+                ROW = (ushort)(3);
                 __context__.SourceCodeLine = 646;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 647;
-                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -192,15 +192,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 659;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 660;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 661;
-                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -216,15 +216,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 669;
-                X1 = (ushort)(2);
+                ROW = (ushort)(2);
                 __context__.SourceCodeLine = 670;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 671;
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -240,15 +240,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 680;
-                X1 = (ushort)(3);
+                ROW = (ushort)(3);
                 __context__.SourceCodeLine = 681;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 682;
-                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -263,15 +263,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 691;
-                X1 = (ushort)(4);
+                ROW = (ushort)(4);
                 __context__.SourceCodeLine = 692;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 693;
-                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -288,15 +288,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 704;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 705;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 706;
-                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
 
@@ -314,15 +314,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 714;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 715;
-                Y1 = (ushort)(2);
+                COLUMN = (ushort)(2);
                 __context__.SourceCodeLine = 716;
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
 
@@ -339,15 +339,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 725;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 726;
-                Y1 = (ushort)(3);
+                COLUMN = (ushort)(3);
                 __context__.SourceCodeLine = 727;
-                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
@@ -363,15 +363,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 736;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 737;
-                Y1 = (ushort)(4);
+                COLUMN = (ushort)(4);
                 __context__.SourceCodeLine = 738;
-                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -386,15 +386,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 746;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 747;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 748;
-                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ] .UshortValue, (short)OUTXMARGINRIGHT[ 1 ] .UshortValue, (short)OUTXMARGINTOP[ 1 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 1 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -410,15 +410,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 755;
-                X1 = (ushort)(1);
+                ROW = (ushort)(1);
                 __context__.SourceCodeLine = 756;
-                Y1 = (ushort)(2);
+                COLUMN = (ushort)(2);
                 __context__.SourceCodeLine = 757;
-                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ] .UshortValue, (short)OUTXMARGINRIGHT[ 2 ] .UshortValue, (short)OUTXMARGINTOP[ 2 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 2 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -434,15 +434,15 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
                 __context__.SourceCodeLine = 766;
-                X1 = (ushort)(2);
+                ROW = (ushort)(2);
                 __context__.SourceCodeLine = 767;
-                Y1 = (ushort)(1);
+                COLUMN = (ushort)(1);
                 __context__.SourceCodeLine = 768;
-                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                MakeString(TX_BUFFER, "SET OUT3 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 3 ] .UshortValue, (short)OUTXMARGINRIGHT[ 3 ] .UshortValue, (short)OUTXMARGINTOP[ 3 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 3 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
 
             }
@@ -458,12 +458,12 @@ namespace UserModule_SELVOTO
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-                ushort X1 = 0;
-                ushort Y1 = 0;
+                ushort ROW = 0;
+                ushort COLUMN = 0;
 
-                X1 = (ushort)(2);
-                Y1 = (ushort)(2);
-                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)X1, (short)Y1, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
+                ROW = (ushort)(2);
+                COLUMN = (ushort)(2);
+                MakeString(TX_BUFFER, "SET OUT4 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 4 ] .UshortValue, (short)OUTXMARGINRIGHT[ 4 ] .UshortValue, (short)OUTXMARGINTOP[ 4 ] .UshortValue, (short)OUTXMARGINBOTTOM[ 4 ] .UshortValue, (short)SETVIDEOROUTING[ 1 ] .UshortValue);
 
             }
             catch (Exception e) { ObjectCatchHandler(e); }

@@ -649,17 +649,17 @@ object SETMARGIN1X2_OUT1_OnPush_2 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
-        ushort POSE_COLUMN = 0;
+        ushort ROW = 0;
         
-        ushort POSE_ROW = 0;
+        ushort COLUMN = 0;
         
         
         __context__.SourceCodeLine = 549;
-        POSE_COLUMN = (ushort) ( 1 ) ; 
+        ROW = (ushort) ( 1 ) ; 
         __context__.SourceCodeLine = 550;
-        POSE_ROW = (ushort) ( 1 ) ; 
+        COLUMN = (ushort) ( 1 ) ; 
         __context__.SourceCodeLine = 551;
-        MakeString ( TX_BUFFER , "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)POSE_COLUMN, (short)POSE_ROW, (short)OUTXMARGINLEFT[ 1 ].UshortValue, (short)OUTXMARGINRIGHT[ 1 ].UshortValue, (short)OUTXMARGINTOP[ 1 ].UshortValue, (short)OUTXMARGINBOTTOM[ 1 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue) ; 
+        MakeString ( TX_BUFFER , "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ].UshortValue, (short)OUTXMARGINRIGHT[ 1 ].UshortValue, (short)OUTXMARGINTOP[ 1 ].UshortValue, (short)OUTXMARGINBOTTOM[ 1 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue) ; 
         }
         
         catch(Exception e) { ObjectCatchHandler(e); }
@@ -676,17 +676,17 @@ object SETMARGIN1X2_OUT2_OnPush_3 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
-        ushort POSE_COLUMN = 0;
+        ushort ROW = 0;
         
-        ushort POSE_ROW = 0;
+        ushort COLUMN = 0;
         
         
         __context__.SourceCodeLine = 559;
-        POSE_COLUMN = (ushort) ( 1 ) ; 
+        ROW = (ushort) ( 1 ) ; 
         __context__.SourceCodeLine = 560;
-        POSE_ROW = (ushort) ( 2 ) ; 
+        COLUMN = (ushort) ( 2 ) ; 
         __context__.SourceCodeLine = 561;
-        MakeString ( TX_BUFFER , "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)POSE_COLUMN, (short)POSE_ROW, (short)OUTXMARGINLEFT[ 2 ].UshortValue, (short)OUTXMARGINRIGHT[ 2 ].UshortValue, (short)OUTXMARGINTOP[ 2 ].UshortValue, (short)OUTXMARGINBOTTOM[ 2 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue) ; 
+        MakeString ( TX_BUFFER , "SET OUT2 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 2 ].UshortValue, (short)OUTXMARGINRIGHT[ 2 ].UshortValue, (short)OUTXMARGINTOP[ 2 ].UshortValue, (short)OUTXMARGINBOTTOM[ 2 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue) ; 
         }
         
         catch(Exception e) { ObjectCatchHandler(e); }
@@ -703,17 +703,17 @@ object SETMARGIN2X1_OUT1_OnPush_4 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
-        ushort POSE_COLUMN = 0;
+        ushort ROW = 0;
         
-        ushort POSE_ROW = 0;
+        ushort COLUMN = 0;
         
         
         __context__.SourceCodeLine = 569;
-        POSE_COLUMN = (ushort) ( 1 ) ; 
+        ROW = (ushort) ( 1 ) ; 
         __context__.SourceCodeLine = 570;
-        POSE_ROW = (ushort) ( 1 ) ; 
+        COLUMN = (ushort) ( 1 ) ; 
         __context__.SourceCodeLine = 571;
-        MakeString ( TX_BUFFER , "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)POSE_COLUMN, (short)POSE_ROW, (short)OUTXMARGINLEFT[ 1 ].UshortValue, (short)OUTXMARGINRIGHT[ 1 ].UshortValue, (short)OUTXMARGINTOP[ 1 ].UshortValue, (short)OUTXMARGINBOTTOM[ 1 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue) ; 
+        MakeString ( TX_BUFFER , "SET OUT1 TVWALL {0:d} {1:d} {2:d} {3:d} {4:d} {5:d} {6:d} {7:d} {8:d}\r", (short)G_TVWALL_ROW, (short)G_TVWALL_COLUME, (short)ROW, (short)COLUMN, (short)OUTXMARGINLEFT[ 1 ].UshortValue, (short)OUTXMARGINRIGHT[ 1 ].UshortValue, (short)OUTXMARGINTOP[ 1 ].UshortValue, (short)OUTXMARGINBOTTOM[ 1 ].UshortValue, (short)SETVIDEOROUTING[ 1 ].UshortValue) ; 
         }
         
         catch(Exception e) { ObjectCatchHandler(e); }
